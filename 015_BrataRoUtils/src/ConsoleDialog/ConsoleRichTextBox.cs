@@ -1,0 +1,38 @@
+using System;
+using System.Windows.Forms;
+
+namespace BrataRo.Utils.ConsoleDialog {
+
+    [System.Drawing.ToolboxBitmap(typeof(RichTextBox))]
+    public class ConsoleRichTextBox : RichTextBox {
+
+        int _readMode;
+        public int ReadMode
+        {
+            get { return _readMode; }
+            set { _readMode = value; }
+        }
+
+        string _inputString = String.Empty;
+        public string InputString
+        {
+            get { return _inputString; }
+            set { _inputString = value; }
+        }
+
+        protected override bool ProcessKeyMessage(ref Message m) {
+            // Modifier bits are masked off, so Shift+Up is still treated as Up.
+            Keys kc = ((Keys) ((int) m.WParam)) & Keys.KeyCode;
+            // Line and page navigation and Home/End are always swallowed, so the caret cannot
+            // leave the input position.
+            if (kc == Keys.Down || kc == Keys.Up || kc == Keys.Next || kc == Keys.Prior || kc == Keys.Home || kc == Keys.End) {
+                return true;
+            }
+            else {
+                // Returning true marks the key as handled. Typing reaches the box only while
+                // ReadMode is positive.
+                return (_readMode > 0 ? base.ProcessKeyMessage(ref m) : true);
+            }
+        }
+    }
+}
