@@ -16,7 +16,7 @@ namespace BrataRo.Utils.Array
     class ArrayService : Microsoft.Dss.ServiceModel.DsspServiceBase.DsspServiceBase
     {
         
-        Hashtable _arrayList = new Hashtable();
+        System.Collections.Hashtable _arrayList = new System.Collections.Hashtable();
 
         [ServiceState]
         ArrayState _state = new ArrayState();

@@ -17,7 +17,7 @@ namespace BrataRo.Utils.Beep
         /// The DSS contract identifier for the service
         /// </summary>
         [DataMember]
-        public const String Identifier = "http://schemas.brataro.example/2008/12/brataro.utils.beep.html";
+        public const String Identifier = "http://schemas.brataro.com/2008/12/brataro.utils.beep.html";
     }
 
     #endregion

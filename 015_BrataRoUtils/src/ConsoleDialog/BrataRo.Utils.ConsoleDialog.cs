@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 
 using Microsoft.Ccr.Adapters.WinForms;
 using Microsoft.Ccr.Core;

@@ -6,6 +6,9 @@ namespace BrataRo.Utils.ConsoleDialog {
     [System.Drawing.ToolboxBitmap(typeof(RichTextBox))]
     public class ConsoleRichTextBox : RichTextBox {
 
+        // Read modes, as the service sets them.
+        public const int NONE = 0, READ = 1, READLINE = 2;
+
         int _readMode;
         public int ReadMode
         {

@@ -21,7 +21,7 @@ namespace BrataRo.Utils.GoTo
     public sealed class Contract
     {
         [DataMember]
-        public const string Identifier = "http://schemas.brataro.example/2009/01/brataro.utils.goto.html";
+        public const string Identifier = "http://schemas.brataro.com/2009/01/brataro.utils.goto.html";
     }
 
     [ServicePort()]

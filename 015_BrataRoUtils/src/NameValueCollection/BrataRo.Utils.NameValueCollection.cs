@@ -101,7 +101,7 @@ namespace BrataRo.Utils.NameValueCollection
     public sealed class Contract
     {
         [DataMember]
-        public const string Identifier = "http://schemas.brataro.example/2008/12/brataro.utils.namevaluecollection.html";
+        public const string Identifier = "http://schemas.brataro.com/2008/12/brataro.utils.namevaluecollection.html";
     }
 
     /// <summary>

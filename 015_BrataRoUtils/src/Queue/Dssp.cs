@@ -20,7 +20,7 @@ namespace BrataRo.Utils.Queue
         /// The DSS contract identifier for the service
         /// </summary>
         [DataMember]
-        public const String Identifier = "http://schemas.brataro.example/2008/12/brataro.utils.queue.html";
+        public const String Identifier = "http://schemas.brataro.com/2008/12/brataro.utils.queue.html";
     }
 
     #endregion

@@ -12,7 +12,7 @@ namespace BrataRo.Utils.SortedList
 {
 	[DisplayName("BrataRo SortedList")]
     [Description("BrataRo SortedList")]
-    [Contract("http://schemas.brataro.example/2008/12/brataro.utils.sortedlist.html")]
+    [Contract("http://schemas.brataro.com/2008/12/brataro.utils.sortedlist.html")]
     class SortedListService : DsspServiceBase
     {
 		private System.Collections.SortedList _sortedlist = new System.Collections.SortedList();

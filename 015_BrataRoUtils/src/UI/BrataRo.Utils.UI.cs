@@ -659,7 +659,7 @@ namespace BrataRo.Utils.UI
             {
                 // A failure in one group of controls shows a box and skips the rest of that group,
                 // but the notify is still posted.
-                MessageBox.Show(ex.ToString());
+                System.Windows.Forms.MessageBox.Show(ex.ToString());
             }
             try
             {
@@ -670,7 +670,7 @@ namespace BrataRo.Utils.UI
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.ToString());
+                System.Windows.Forms.MessageBox.Show(ex.ToString());
             }
             try
             {
@@ -690,7 +690,7 @@ namespace BrataRo.Utils.UI
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.ToString());
+                System.Windows.Forms.MessageBox.Show(ex.ToString());
             }
             try
             {
@@ -708,7 +708,7 @@ namespace BrataRo.Utils.UI
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.ToString());
+                System.Windows.Forms.MessageBox.Show(ex.ToString());
             }
             _mainPort.Post(new UINotify(res));
         }
@@ -740,7 +740,7 @@ namespace BrataRo.Utils.UI
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.ToString());
+                    System.Windows.Forms.MessageBox.Show(ex.ToString());
                 }
                 try
                 {
@@ -751,7 +751,7 @@ namespace BrataRo.Utils.UI
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.ToString());
+                    System.Windows.Forms.MessageBox.Show(ex.ToString());
                 }
                 try
                 {
@@ -769,7 +769,7 @@ namespace BrataRo.Utils.UI
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.ToString());
+                    System.Windows.Forms.MessageBox.Show(ex.ToString());
                 }
                 try
                 {
@@ -787,13 +787,13 @@ namespace BrataRo.Utils.UI
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.ToString());
+                    System.Windows.Forms.MessageBox.Show(ex.ToString());
                 }
                 _mainPort.Post(new UINotify(res));
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.ToString());
+                System.Windows.Forms.MessageBox.Show(ex.ToString());
             }
         }
     }

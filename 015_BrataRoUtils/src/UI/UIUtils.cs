@@ -203,7 +203,7 @@ namespace BrataRo.Utils.UI
         [DataMember]
         public string Value = string.Empty;
         [DataMember]
-        public NameValueCollection NameValueList = new NameValueCollection();
+        public System.Collections.Specialized.NameValueCollection NameValueList = new System.Collections.Specialized.NameValueCollection();
     }
 
     /// <summary>
