@@ -1,0 +1,83 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Threading;
+using Host;
+using Microsoft.Dss.Hosting;
+
+namespace Tests
+{
+    /// <summary>A node in this process, driven through the node program's own commands.</summary>
+    public sealed class NodeSession : IDisposable
+    {
+        static int _nextPort = 51000;
+        readonly Lines _output = new Lines();
+        public readonly Node Node;
+        public readonly Shell Shell;
+        public bool Exited;
+
+        public NodeSession(params string[] commands)
+        {
+            Node = new Node(Interlocked.Add(ref _nextPort, 10));
+            Node.Exit = () => Exited = true;
+            Shell = new Shell(Node, _output);
+            Node.LoadAssemblies(AppDomain.CurrentDomain.BaseDirectory);
+            foreach (string c in commands)
+                Send(c);
+        }
+
+        /// <summary>Runs one command line, as typed on the node's input.</summary>
+        public void Send(string line)
+        {
+            Shell.Execute(line);
+        }
+
+        /// <summary>Every line printed so far.</summary>
+        public string[] Output
+        {
+            get { return _output.All(); }
+        }
+
+        /// <summary>The first line printed that starts with prefix, waiting for it up to the timeout.</summary>
+        public string WaitFor(string prefix, int milliseconds = 10000)
+        {
+            return WaitFor(l => l.StartsWith(prefix), milliseconds, prefix);
+        }
+
+        public string WaitFor(Func<string, bool> match, int milliseconds = 10000, string what = "a line")
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (DateTime.Now < end)
+            {
+                string line = Output.FirstOrDefault(match);
+                if (line != null)
+                    return line;
+                Thread.Sleep(20);
+            }
+            throw new TimeoutException("no " + what + " in:\n" + string.Join("\n", Output));
+        }
+
+        public void Dispose()
+        {
+            Node.DropAll();
+        }
+
+        class Lines : TextWriter
+        {
+            readonly List<string> _lines = new List<string>();
+            readonly StringBuilder _current = new StringBuilder();
+            public override Encoding Encoding { get { return Encoding.UTF8; } }
+            public override void Write(char value)
+            {
+                lock (_lines)
+                {
+                    if (value == '\n') { _lines.Add(_current.ToString().TrimEnd('\r')); _current.Clear(); }
+                    else _current.Append(value);
+                }
+            }
+            public string[] All() { lock (_lines) return _lines.ToArray(); }
+        }
+    }
+}
