@@ -43,7 +43,8 @@ namespace LORRALOR.Robotics.WelraRa
         private SelsaFenOperations _refereePort;
         private SelsaFenOperations _refereeNotify = new SelsaFenOperations();
         private Port<Shutdown> _refereeShutdown = new Port<Shutdown>();
-        private bool FoundReferee = false;
+        private volatile bool FoundReferee = false;
+        private volatile bool RefereeMissing = false;
         #endregion
 
 		/// <summary>
@@ -71,12 +72,13 @@ namespace LORRALOR.Robotics.WelraRa
             SaveState(_state);
             LogInfo(LogGroups.Activation, "Searching for Referee ...");
             SpawnIterator(FindReferee);
-            // Spins on the calling thread until FindReferee sets FoundReferee. The flag is set
-            // only when a matching contract is found, so if the directory fails or holds no
-            // referee, this loop never ends even though StartFailed was called.
+            // Spins on the calling thread until FindReferee sets FoundReferee, or RefereeMissing
+            // when the directory fails or holds no referee (StartFailed was called then).
             do
             {
-            } while (FoundReferee != true);
+            } while (FoundReferee != true && RefereeMissing != true);
+            if (RefereeMissing)
+                return;
             LogInfo(LogGroups.Console, "Found Referee ...");
 
             // Runs only after the busy-wait above sees FoundReferee, so _refereePort is assigned
@@ -108,8 +110,8 @@ namespace LORRALOR.Robotics.WelraRa
                     delegate(Fault fault)
                     {
                         // An empty list lets the foreach below run without a null check.
-                        // FoundReferee then stays false, so the not-found branch also runs and
-                        // logs its own error.
+                        // FoundReferee then stays false, so the not-found branch also runs,
+                        // logs its own error and ends Start's wait.
                         list = new ServiceInfoType[0];
                         LogError(LogGroups.Activation, fault.ToException());
                         LogInfo(LogGroups.Activation, "No DSSNode found on destination.");
@@ -133,6 +135,7 @@ namespace LORRALOR.Robotics.WelraRa
                 list = new ServiceInfoType[0];
                 LogError(LogGroups.Activation, "No Referee Service found on given Host and Port.");
                 StartFailed();
+                RefereeMissing = true;
             }
             else
             {

@@ -184,8 +184,8 @@ namespace LORRALOR.Robotics.SelsaFen
         }
 
         /// <summary>
-        /// Sets the buttons for the new phase and resets the clock. CurrentStats is assigned last,
-        /// after the controls are updated.
+        /// Sets the buttons for the new phase and resets the clock. CurrentStats is assigned after
+        /// the controls are updated; then the service is told whether the phase is in the first half.
         /// </summary>
         private void UpdateCurrent(Stats stats)
         {
@@ -261,6 +261,7 @@ namespace LORRALOR.Robotics.SelsaFen
                     break;
             }
             CurrentStats = stats;
+            _fromWinformPort.Post(new FromWinformMsg(FromWinformMsg.MsgEnum.UpdateGameState, new String[] { (stats == Stats.KickoffFirstHalf || stats == Stats.FirstHalf).ToString() }));
         }
 
         #region Goal Methods

@@ -20,7 +20,7 @@ public sealed class Contract
     /// DSS Contract Identifier for SelsaFen
     /// </summary>
     [DataMember]
-    public const String Identifier = "http://www.robotclub.example/2011/09/selsafen.html";
+    public const String Identifier = "http://www.hccrobotica.nl/2011/09/selsafen.html";
 }
 
 /// <summary>
@@ -161,6 +161,7 @@ public class PlayerData
     private Position _yellowPlayer2;
     private int      _yellowPlayer1Heading;
     private int      _yellowPlayer2Heading;
+    private bool     _isFirstHalf;
 
     [DataMember]
     public Position BluePlayer1
@@ -216,6 +217,13 @@ public class PlayerData
     {
         get {return this._yellowPlayer2Heading;}
         set {this._yellowPlayer2Heading = value;}
+    }
+
+    [DataMember]
+    public bool IsFirstHalf
+    {
+        get {return this._isFirstHalf;}
+        set {this._isFirstHalf = value;}
     }
 }
 
@@ -395,6 +403,36 @@ public class SelsaFenOperations : PortSet<DsspDefaultLookup, DsspDefaultDrop,
                                                   SetColor,
                                                   GameDataUpdate>
 {
+}
+
+/// <summary>
+/// Reads the referee state.
+/// </summary>
+public class Get : Get<GetRequestType, PortSet<SelsaFenState, Fault>>
+{
+    public Get() : base()
+    {
+    }
+
+    public Get(GetRequestType body)
+        : base(body)
+    {
+    }
+}
+
+/// <summary>
+/// Registers a player for game data notifications.
+/// </summary>
+public class Subscribe : Subscribe<SubscribeRequestType, PortSet<SubscribeResponseType, Fault>>
+{
+    public Subscribe() : base()
+    {
+    }
+
+    public Subscribe(SubscribeRequestType body)
+        : base(body)
+    {
+    }
 }
 
 /// <summary>

@@ -37,6 +37,11 @@ namespace LORRALOR.Robotics.SelsaFen
         /// </summary>
         bool b1a=false, b2a=false, y1a=false, y2a=false;
 
+        /// <summary>
+        /// The half the RefereeBox is in, from its UpdateGameState message; every GameData carries it.
+        /// </summary>
+        bool firstHalf = true;
+
 
         [ServiceState(StateTransform = "LORRALOR.Robotics.SelsaFen.Resources.Transform.xslt")]
         [InitialStatePartner(Optional = true, ServiceUri = "SelsaFen.Config.xml")]
@@ -153,6 +158,7 @@ namespace LORRALOR.Robotics.SelsaFen
             gameData.Players.YellowPlayer1Heading = data.Body.Data.YellowPlayer1H;
             gameData.Players.YellowPlayer2 = new Position(data.Body.Data.YellowPlayer2X, data.Body.Data.YellowPlayer2Y);
             gameData.Players.YellowPlayer2Heading = data.Body.Data.YellowPlayer2H;
+            gameData.Players.IsFirstHalf = firstHalf;
 
 
 
@@ -217,6 +223,10 @@ namespace LORRALOR.Robotics.SelsaFen
                     _state.GameState = GameState.WaitingForPlayers;
                     setColor.ResponsePort.Post(new Fault());
                 }
+            }
+            else
+            {
+                setColor.ResponsePort.Post(new Fault());
             }
 
 
@@ -286,6 +296,10 @@ namespace LORRALOR.Robotics.SelsaFen
                     bool.TryParse(msg.Parameters[2], out b1a);
                     bool.TryParse(msg.Parameters[3], out b2a);
                     
+                    break;
+
+                case FromWinformMsg.MsgEnum.UpdateGameState:
+                    bool.TryParse(msg.Parameters[0], out firstHalf);
                     break;
                 
                 // DropProcess shuts down the whole DSS node, not only this service.

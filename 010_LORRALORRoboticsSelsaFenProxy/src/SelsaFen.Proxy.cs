@@ -349,4 +349,40 @@ namespace LORRALOR.Robotics.SelsaFen.Proxy {
                 base(body, responsePort) {
         }
     }
+    
+    /// <summary>
+    /// Reads the service state; the reply is a SelsaFenState or a Fault.
+    /// </summary>
+    [System.Xml.Serialization.XmlType(IncludeInSchema = false)]
+    public class Get : Microsoft.Dss.ServiceModel.Dssp.Get<Microsoft.Dss.ServiceModel.Dssp.GetRequestType, Microsoft.Ccr.Core.PortSet<SelsaFenState, W3C.Soap.Fault>> {
+        
+        public Get() {
+        }
+        
+        public Get(Microsoft.Dss.ServiceModel.Dssp.GetRequestType body) : 
+                base(body) {
+        }
+        
+        public Get(Microsoft.Dss.ServiceModel.Dssp.GetRequestType body, Microsoft.Ccr.Core.PortSet<SelsaFenState, W3C.Soap.Fault> responsePort) : 
+                base(body, responsePort) {
+        }
+    }
+    
+    /// <summary>
+    /// Registers for game data notifications; the reply is a SubscribeResponseType or a Fault.
+    /// </summary>
+    [System.Xml.Serialization.XmlType(IncludeInSchema = false)]
+    public class Subscribe : Microsoft.Dss.ServiceModel.Dssp.Subscribe<Microsoft.Dss.ServiceModel.Dssp.SubscribeRequestType, Microsoft.Ccr.Core.PortSet<Microsoft.Dss.ServiceModel.Dssp.SubscribeResponseType, W3C.Soap.Fault>> {
+        
+        public Subscribe() {
+        }
+        
+        public Subscribe(Microsoft.Dss.ServiceModel.Dssp.SubscribeRequestType body) : 
+                base(body) {
+        }
+        
+        public Subscribe(Microsoft.Dss.ServiceModel.Dssp.SubscribeRequestType body, Microsoft.Ccr.Core.PortSet<Microsoft.Dss.ServiceModel.Dssp.SubscribeResponseType, W3C.Soap.Fault> responsePort) : 
+                base(body, responsePort) {
+        }
+    }
 }

@@ -95,14 +95,14 @@ namespace Dss.Transforms.TransformSelsaFen {
         public static object LORRALOR_Robotics_SelsaFen_Proxy_SetColorRequest_TO_LORRALOR_Robotics_SelsaFen_SetColorRequest(object transformFrom) {
             LORRALOR.Robotics.SelsaFen.SetColorRequest transformTo = new LORRALOR.Robotics.SelsaFen.SetColorRequest();
             LORRALOR.Robotics.SelsaFen.Proxy.SetColorRequest castedTransformFrom = ((LORRALOR.Robotics.SelsaFen.Proxy.SetColorRequest)(transformFrom));
-            transformTo.Team = castedTransformFrom.Team;
+            transformTo.Team = ((LORRALOR.Robotics.SelsaFen.Team)(castedTransformFrom.Team));
             return transformTo;
         }
 
         public static object LORRALOR_Robotics_SelsaFen_SetColorRequest_TO_LORRALOR_Robotics_SelsaFen_Proxy_SetColorRequest(object transformFrom) {
             LORRALOR.Robotics.SelsaFen.Proxy.SetColorRequest transformTo = new LORRALOR.Robotics.SelsaFen.Proxy.SetColorRequest();
             LORRALOR.Robotics.SelsaFen.SetColorRequest castedTransformFrom = ((LORRALOR.Robotics.SelsaFen.SetColorRequest)(transformFrom));
-            transformTo.Team = castedTransformFrom.Team;
+            transformTo.Team = ((LORRALOR.Robotics.SelsaFen.Proxy.Team)(castedTransformFrom.Team));
             return transformTo;
         }
 
