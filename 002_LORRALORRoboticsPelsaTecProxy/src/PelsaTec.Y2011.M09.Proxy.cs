@@ -28,7 +28,7 @@ namespace LORRALOR.Robotics.PelsaTec.Proxy
         /// <summary>
         /// DssServiceIdentifier
         /// </summary>
-        public const String Identifier = "http://www.robotservices.example/2011/09/pelsatec.html";
+        public const String Identifier = "http://www.hccrobotica.nl/2011/09/pelsatec.html";
         /// <summary>
         /// Factory CreateService.
         /// </summary>

@@ -47,6 +47,42 @@ namespace LORRALOR.Robotics.Services.TelreNia
     {
     }
     
+    [System.Xml.Serialization.XmlType(IncludeInSchema=false)]
+    public class Get : Microsoft.Dss.ServiceModel.Dssp.Get<Microsoft.Dss.ServiceModel.Dssp.GetRequestType, Microsoft.Ccr.Core.PortSet<LORRALOR.Robotics.Services.TelreNia.TelreNiaState, W3C.Soap.Fault>>
+    {
+        public Get()
+        {
+        }
+        
+        public Get(Microsoft.Dss.ServiceModel.Dssp.GetRequestType body) : 
+                base(body)
+        {
+        }
+        
+        public Get(Microsoft.Dss.ServiceModel.Dssp.GetRequestType body, Microsoft.Ccr.Core.PortSet<LORRALOR.Robotics.Services.TelreNia.TelreNiaState, W3C.Soap.Fault> responsePort) : 
+                base(body, responsePort)
+        {
+        }
+    }
+    
+    [System.Xml.Serialization.XmlType(IncludeInSchema=false)]
+    public class Subscribe : Microsoft.Dss.ServiceModel.Dssp.Subscribe<Microsoft.Dss.ServiceModel.Dssp.SubscribeRequestType, Microsoft.Ccr.Core.PortSet<Microsoft.Dss.ServiceModel.Dssp.SubscribeResponseType, W3C.Soap.Fault>>
+    {
+        public Subscribe()
+        {
+        }
+        
+        public Subscribe(Microsoft.Dss.ServiceModel.Dssp.SubscribeRequestType body) : 
+                base(body)
+        {
+        }
+        
+        public Subscribe(Microsoft.Dss.ServiceModel.Dssp.SubscribeRequestType body, Microsoft.Ccr.Core.PortSet<Microsoft.Dss.ServiceModel.Dssp.SubscribeResponseType, W3C.Soap.Fault> responsePort) : 
+                base(body, responsePort)
+        {
+        }
+    }
+    
     [DataContract()]
     public class VisionData
     {

@@ -285,7 +285,7 @@ namespace LORRALOR.Robotics.Services.TelreNia.Proxy
         /// <summary>
         /// Dsspp Service Contract
         /// </summary>
-        public const string Identifier = "http://schemas.example/2011/09/telrenia.html";
+        public const string Identifier = "http://www.weltalor.nl/2011/09/telrenia.html";
         
         /// <summary>
         /// Create TelreNia

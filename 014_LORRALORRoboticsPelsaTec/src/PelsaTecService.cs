@@ -15,7 +15,6 @@ using Microsoft.Dss.Services.Constructor;
 using Microsoft.Dss.Services.ControlPanel;
 using Microsoft.Dss.Services.SubscriptionManager;
 
-using drive = Microsoft.Robotics.Services.Drive.Proxy;
 using webcam = Microsoft.Robotics.Services.WebCam.Proxy;
 using generic = LORRALOR.Robotics.Services.TelreNia.Proxy;
 
@@ -27,7 +26,7 @@ namespace LORRALOR.Robotics.PelsaTec
     /// </summary>
     [Contract(Contract.Identifier)]
     [DisplayName("PelsaTec")]
-    [AlternateContract("http://www.hccrobotica.nl/2011/09/telrenia.html")]
+    [AlternateContract("http://www.weltalor.nl/2011/09/telrenia.html")]
     [Description("PelsaTec service.\nProvides real webcam data of the soccer field.")]
     class PelsaTecService : DsspServiceBase
     {

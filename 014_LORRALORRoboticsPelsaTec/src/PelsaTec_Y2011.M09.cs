@@ -10,9 +10,6 @@ using System.ComponentModel; // for DescriptionAttribute
 using Microsoft.Dss.Core.DsspHttp;
 using System.Windows.Forms;
 
-using Microsoft.Robotics.Services.Drive.Proxy;
-using Microsoft.Robotics.Services.Contract;
-
 using Dssp = Microsoft.Dss.ServiceModel.Dssp;
 
 using System.Media; // Allow noises to be made

@@ -149,6 +149,7 @@ namespace Microsoft.Dss.Hosting
                     .First(c => c.GetParameters().Length == 1 && c.GetParameters()[0].ParameterType == typeof(DsspServiceCreationPort));
                 DsspServiceBase service = (DsspServiceBase)ctor.Invoke(new object[] { new DsspServiceCreationPort(this, own) });
                 service.Address = address;
+                service.BaseDirectory = baseDirectory;
                 LoadState(service, stateFile, baseDirectory);
                 ConnectPartners(service, own.PartnerList, baseDirectory);
                 lock (_services) _services[address] = service;

@@ -30,6 +30,7 @@ namespace Microsoft.Dss.ServiceModel.DsspServiceBase
         internal readonly Node Node;
         internal string Address;
         internal string StateFile;
+        internal string BaseDirectory;
         internal bool Failed;
 
         protected DsspServiceBase(DsspServiceCreationPort creationPort)
