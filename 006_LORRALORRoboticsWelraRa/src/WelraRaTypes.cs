@@ -65,14 +65,46 @@ public class RefereeConfig
 }
 
 [DataContract()]
-public class BallPosition : Position
+public class BallPosition
 {
+    private int _x;
+    private int _y;
+
+    [DataMember]
+    public int X
+    {
+        get {return this._x;}
+        set {this._x = value;}
+    }
+
+    [DataMember]
+    public int Y
+    {
+        get {return this._y;}
+        set {this._y = value;}
+    }
 }
 
 [DataContract()]
-public class PlayerPosition : Position
+public class PlayerPosition
 {
+    private int _x;
+    private int _y;
     private int _heading;
+
+    [DataMember]
+    public int X
+    {
+        get {return this._x;}
+        set {this._x = value;}
+    }
+
+    [DataMember]
+    public int Y
+    {
+        get {return this._y;}
+        set {this._y = value;}
+    }
 
     [DataMember]
     public int Heading
