@@ -72,8 +72,9 @@ namespace LORRALOR.Robotics.WelraRa
             SaveState(_state);
             LogInfo(LogGroups.Activation, "Searching for Referee ...");
             SpawnIterator(FindReferee);
-            // Spins on the calling thread until FindReferee sets FoundReferee, or RefereeMissing
-            // when the directory fails or holds no referee (StartFailed was called then).
+            // Spins on the calling thread until FindReferee sets FoundReferee (the referee answered
+            // the subscription), or RefereeMissing when the directory fails, holds no referee or
+            // the subscription is refused (StartFailed was called then).
             do
             {
             } while (FoundReferee != true && RefereeMissing != true);
@@ -82,7 +83,7 @@ namespace LORRALOR.Robotics.WelraRa
             LogInfo(LogGroups.Console, "Found Referee ...");
 
             // Runs only after the busy-wait above sees FoundReferee, so _refereePort is assigned
-            // by the time SetColor is posted through it.
+            // and the subscription handled by the time SetColor is posted through it.
             SpawnIterator(SetupInterleaf);
 
             base.Start();
@@ -110,7 +111,7 @@ namespace LORRALOR.Robotics.WelraRa
                     delegate(Fault fault)
                     {
                         // An empty list lets the foreach below run without a null check.
-                        // FoundReferee then stays false, so the not-found branch also runs,
+                        // _refereePort then stays null, so the not-found branch also runs,
                         // logs its own error and ends Start's wait.
                         list = new ServiceInfoType[0];
                         LogError(LogGroups.Activation, fault.ToException());
@@ -126,11 +127,10 @@ namespace LORRALOR.Robotics.WelraRa
                 {
                     var uri = new Uri(f.Service);
                     _refereePort = ServiceForwarder<refereeproxy.SelsaFenOperations>(uri);
-                    FoundReferee = true;
                     break;
                 }
             }
-            if (!FoundReferee)
+            if (_refereePort == null)
             {
                 list = new ServiceInfoType[0];
                 LogError(LogGroups.Activation, "No Referee Service found on given Host and Port.");
@@ -153,11 +153,13 @@ namespace LORRALOR.Robotics.WelraRa
                     delegate(SubscribeResponseType response)
                     {
                         LogInfo(LogGroups.Activation, "Successfully Subscribed to: " + response.SubscriptionManager);
+                        FoundReferee = true;
                     },
                     delegate(Fault fault)
                     {
                         LogError(LogGroups.Activation, "No Referee Service found on given Host and Port.", fault);
                         StartFailed();
+                        RefereeMissing = true;
                     });
                 LogInfo(LogGroups.Console, "Response received.");
             }
