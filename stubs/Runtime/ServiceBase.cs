@@ -25,6 +25,7 @@ namespace Microsoft.Dss.ServiceModel.DsspServiceBase
     public class DsspServiceBase
     {
         static readonly WinFormsAdapterPort _winForms = new WinFormsAdapterPort();
+        static readonly HashSet<Timer> _timers = new HashSet<Timer>();
         readonly Interleave _mainInterleave = new Interleave();
         readonly Port<DropProcess> _controlPanel = new Port<DropProcess>();
         internal readonly Node Node;
@@ -251,7 +252,14 @@ namespace Microsoft.Dss.ServiceModel.DsspServiceBase
         {
             Port<DateTime> port = new Port<DateTime>();
             Timer timer = null;
-            timer = new Timer(_ => { port.Post(DateTime.Now); timer.Dispose(); }, null, Math.Max(0, milliseconds), Timeout.Infinite);
+            timer = new Timer(_ =>
+            {
+                lock (_timers) _timers.Remove(timer);
+                timer.Dispose();
+                port.Post(DateTime.Now);
+            });
+            lock (_timers) _timers.Add(timer);
+            timer.Change(Math.Max(0, milliseconds), Timeout.Infinite);
             return port;
         }
 
