@@ -18,7 +18,6 @@ namespace BrataRo.Utils.Array.Proxy
     using Microsoft.Dss.Runtime;
     using Microsoft.Dss.ServiceModel.Dssp;
     using W3C.Soap;
-    using BrataRo.Utils.Array;
     
     
     [DataContract(Namespace="http://schemas.brataro.com/2008/12/brataro.utils.array.html")]

@@ -23,7 +23,6 @@ namespace BrataRo.Utils.Array.Proxy
     using Microsoft.Dss.Services.Constructor;
 
     // Other imports
-    using BrataRo.Utils.Array;
     using Microsoft.Ccr.Core;
     #endregion
 

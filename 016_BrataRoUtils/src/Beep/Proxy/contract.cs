@@ -164,7 +164,7 @@ namespace BrataRo.Utils.Beep.Proxy
             base.Post(op4);
             // The response port is read through the Update base type, so the value has the PortSet
             // type this method declares.
-            return ((Microsoft.Dss.ServiceModel.Dssp.Update<BrataRo.Utils.Beep.Proxy.BeepState, Microsoft.Ccr.Core.PortSet<Microsoft.Dss.ServiceModel.Dssp.DefaultUpdateResponseType, Fault>>)(op4)).ResponsePort;
+            return ((Microsoft.Dss.ServiceModel.Dssp.Update<global::BrataRo.Utils.Beep.Proxy.BeepState, Microsoft.Ccr.Core.PortSet<Microsoft.Dss.ServiceModel.Dssp.DefaultUpdateResponseType, Fault>>)(op4)).ResponsePort;
         }
         
         /// <summary>
@@ -191,7 +191,7 @@ namespace BrataRo.Utils.Beep.Proxy
             base.Post(op6);
             // Read through the Update base type, as in the parameterless overload, to match the
             // declared return type.
-            return ((Microsoft.Dss.ServiceModel.Dssp.Update<BrataRo.Utils.Beep.Proxy.BeepState, Microsoft.Ccr.Core.PortSet<Microsoft.Dss.ServiceModel.Dssp.DefaultUpdateResponseType, Fault>>)(op6)).ResponsePort;
+            return ((Microsoft.Dss.ServiceModel.Dssp.Update<global::BrataRo.Utils.Beep.Proxy.BeepState, Microsoft.Ccr.Core.PortSet<Microsoft.Dss.ServiceModel.Dssp.DefaultUpdateResponseType, Fault>>)(op6)).ResponsePort;
         }
         
         public virtual Microsoft.Ccr.Core.Choice Beep(BeepState body, out Beep operation)

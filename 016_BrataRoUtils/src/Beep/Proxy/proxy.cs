@@ -154,7 +154,7 @@ namespace BrataRo.Utils.Beep.Proxy
         /// </summary>
         public virtual void CopyTo(IDssSerializable target)
         {
-            BrataRo.Utils.Beep.Proxy.BeepState targetTyped = (BrataRo.Utils.Beep.Proxy.BeepState)target;
+            global::BrataRo.Utils.Beep.Proxy.BeepState targetTyped = (global::BrataRo.Utils.Beep.Proxy.BeepState)target;
             targetTyped._Frequency = this._Frequency;
             targetTyped._Duration = this._Duration;
             targetTyped._Delay = this._Delay;
@@ -170,7 +170,7 @@ namespace BrataRo.Utils.Beep.Proxy
         /// </summary>
         public virtual object Clone()
         {
-            BrataRo.Utils.Beep.Proxy.BeepState cloneInstance = new BrataRo.Utils.Beep.Proxy.BeepState();
+            global::BrataRo.Utils.Beep.Proxy.BeepState cloneInstance = new global::BrataRo.Utils.Beep.Proxy.BeepState();
             this.CopyTo(cloneInstance);
             return cloneInstance;
         }

@@ -20,7 +20,7 @@ using W3C.Soap;
 namespace BrataRo.Utils.ListBoxDialog.Proxy
 {
     [XmlType(IncludeInSchema = false)]
-    public class ListBoxDialogOperations : PortSet<DsspDefaultLookup, DsspDefaultDrop, BrataRo.Utils.ListBoxDialog.Proxy.Subscribe, BrataRo.Utils.ListBoxDialog.Proxy.UpdateList, BrataRo.Utils.ListBoxDialog.Proxy.AddItem, BrataRo.Utils.ListBoxDialog.Proxy.SetTitle, BrataRo.Utils.ListBoxDialog.Proxy.RemoveAt, BrataRo.Utils.ListBoxDialog.Proxy.Clear, BrataRo.Utils.ListBoxDialog.Proxy.GetItem, BrataRo.Utils.ListBoxDialog.Proxy.SelectedItem, BrataRo.Utils.ListBoxDialog.Proxy.GetList, BrataRo.Utils.ListBoxDialog.Proxy.IndexOf, BrataRo.Utils.ListBoxDialog.Proxy.ClickNotify, BrataRo.Utils.ListBoxDialog.Proxy.DoubleClickNotify>
+    public class ListBoxDialogOperations : PortSet<DsspDefaultLookup, DsspDefaultDrop, global::BrataRo.Utils.ListBoxDialog.Proxy.Subscribe, global::BrataRo.Utils.ListBoxDialog.Proxy.UpdateList, global::BrataRo.Utils.ListBoxDialog.Proxy.AddItem, global::BrataRo.Utils.ListBoxDialog.Proxy.SetTitle, global::BrataRo.Utils.ListBoxDialog.Proxy.RemoveAt, global::BrataRo.Utils.ListBoxDialog.Proxy.Clear, global::BrataRo.Utils.ListBoxDialog.Proxy.GetItem, global::BrataRo.Utils.ListBoxDialog.Proxy.SelectedItem, global::BrataRo.Utils.ListBoxDialog.Proxy.GetList, global::BrataRo.Utils.ListBoxDialog.Proxy.IndexOf, global::BrataRo.Utils.ListBoxDialog.Proxy.ClickNotify, global::BrataRo.Utils.ListBoxDialog.Proxy.DoubleClickNotify>
     {
         
         public ListBoxDialogOperations()
@@ -120,10 +120,10 @@ namespace BrataRo.Utils.ListBoxDialog.Proxy
             return op.ResponsePort;
         }
         
-        public virtual Choice Subscribe(IPort notificationPort, out BrataRo.Utils.ListBoxDialog.Proxy.Subscribe operation, params System.Type[] types)
+        public virtual Choice Subscribe(IPort notificationPort, out global::BrataRo.Utils.ListBoxDialog.Proxy.Subscribe operation, params System.Type[] types)
         {
             SubscribeRequestType body = new SubscribeRequestType();
-            operation = new BrataRo.Utils.ListBoxDialog.Proxy.Subscribe(body);
+            operation = new global::BrataRo.Utils.ListBoxDialog.Proxy.Subscribe(body);
             operation.NotificationPort = notificationPort;
             if ((types != null))
             {
@@ -157,13 +157,13 @@ namespace BrataRo.Utils.ListBoxDialog.Proxy
             return op.ResponsePort;
         }
         
-        public virtual Choice Subscribe(SubscribeRequestType body, IPort notificationPort, out BrataRo.Utils.ListBoxDialog.Proxy.Subscribe operation, params System.Type[] types)
+        public virtual Choice Subscribe(SubscribeRequestType body, IPort notificationPort, out global::BrataRo.Utils.ListBoxDialog.Proxy.Subscribe operation, params System.Type[] types)
         {
             if ((body == null))
             {
                 body = new SubscribeRequestType();
             }
-            operation = new BrataRo.Utils.ListBoxDialog.Proxy.Subscribe(body);
+            operation = new global::BrataRo.Utils.ListBoxDialog.Proxy.Subscribe(body);
             operation.NotificationPort = notificationPort;
             if ((types != null))
             {
@@ -185,10 +185,10 @@ namespace BrataRo.Utils.ListBoxDialog.Proxy
             return op.ResponsePort;
         }
         
-        public virtual Choice UpdateList(out BrataRo.Utils.ListBoxDialog.Proxy.UpdateList operation)
+        public virtual Choice UpdateList(out global::BrataRo.Utils.ListBoxDialog.Proxy.UpdateList operation)
         {
             ListBoxListState body = new ListBoxListState();
-            operation = new BrataRo.Utils.ListBoxDialog.Proxy.UpdateList(body);
+            operation = new global::BrataRo.Utils.ListBoxDialog.Proxy.UpdateList(body);
             this.Post(operation);
             return operation.ResponsePort;
         }
@@ -204,13 +204,13 @@ namespace BrataRo.Utils.ListBoxDialog.Proxy
             return op.ResponsePort;
         }
         
-        public virtual Choice UpdateList(ListBoxListState body, out BrataRo.Utils.ListBoxDialog.Proxy.UpdateList operation)
+        public virtual Choice UpdateList(ListBoxListState body, out global::BrataRo.Utils.ListBoxDialog.Proxy.UpdateList operation)
         {
             if ((body == null))
             {
                 body = new ListBoxListState();
             }
-            operation = new BrataRo.Utils.ListBoxDialog.Proxy.UpdateList(body);
+            operation = new global::BrataRo.Utils.ListBoxDialog.Proxy.UpdateList(body);
             this.Post(operation);
             return operation.ResponsePort;
         }
@@ -223,10 +223,10 @@ namespace BrataRo.Utils.ListBoxDialog.Proxy
             return op.ResponsePort;
         }
         
-        public virtual Choice AddItem(out BrataRo.Utils.ListBoxDialog.Proxy.AddItem operation)
+        public virtual Choice AddItem(out global::BrataRo.Utils.ListBoxDialog.Proxy.AddItem operation)
         {
             ListBoxDialogState body = new ListBoxDialogState();
-            operation = new BrataRo.Utils.ListBoxDialog.Proxy.AddItem(body);
+            operation = new global::BrataRo.Utils.ListBoxDialog.Proxy.AddItem(body);
             this.Post(operation);
             return operation.ResponsePort;
         }
@@ -242,13 +242,13 @@ namespace BrataRo.Utils.ListBoxDialog.Proxy
             return op.ResponsePort;
         }
         
-        public virtual Choice AddItem(ListBoxDialogState body, out BrataRo.Utils.ListBoxDialog.Proxy.AddItem operation)
+        public virtual Choice AddItem(ListBoxDialogState body, out global::BrataRo.Utils.ListBoxDialog.Proxy.AddItem operation)
         {
             if ((body == null))
             {
                 body = new ListBoxDialogState();
             }
-            operation = new BrataRo.Utils.ListBoxDialog.Proxy.AddItem(body);
+            operation = new global::BrataRo.Utils.ListBoxDialog.Proxy.AddItem(body);
             this.Post(operation);
             return operation.ResponsePort;
         }
@@ -261,10 +261,10 @@ namespace BrataRo.Utils.ListBoxDialog.Proxy
             return op.ResponsePort;
         }
         
-        public virtual Choice SetTitle(out BrataRo.Utils.ListBoxDialog.Proxy.SetTitle operation)
+        public virtual Choice SetTitle(out global::BrataRo.Utils.ListBoxDialog.Proxy.SetTitle operation)
         {
             ListBoxTitleRequest body = new ListBoxTitleRequest();
-            operation = new BrataRo.Utils.ListBoxDialog.Proxy.SetTitle(body);
+            operation = new global::BrataRo.Utils.ListBoxDialog.Proxy.SetTitle(body);
             this.Post(operation);
             return operation.ResponsePort;
         }
@@ -280,13 +280,13 @@ namespace BrataRo.Utils.ListBoxDialog.Proxy
             return op.ResponsePort;
         }
         
-        public virtual Choice SetTitle(ListBoxTitleRequest body, out BrataRo.Utils.ListBoxDialog.Proxy.SetTitle operation)
+        public virtual Choice SetTitle(ListBoxTitleRequest body, out global::BrataRo.Utils.ListBoxDialog.Proxy.SetTitle operation)
         {
             if ((body == null))
             {
                 body = new ListBoxTitleRequest();
             }
-            operation = new BrataRo.Utils.ListBoxDialog.Proxy.SetTitle(body);
+            operation = new global::BrataRo.Utils.ListBoxDialog.Proxy.SetTitle(body);
             this.Post(operation);
             return operation.ResponsePort;
         }
@@ -299,10 +299,10 @@ namespace BrataRo.Utils.ListBoxDialog.Proxy
             return op.ResponsePort;
         }
         
-        public virtual Choice RemoveAt(out BrataRo.Utils.ListBoxDialog.Proxy.RemoveAt operation)
+        public virtual Choice RemoveAt(out global::BrataRo.Utils.ListBoxDialog.Proxy.RemoveAt operation)
         {
             ListBoxIndexState body = new ListBoxIndexState();
-            operation = new BrataRo.Utils.ListBoxDialog.Proxy.RemoveAt(body);
+            operation = new global::BrataRo.Utils.ListBoxDialog.Proxy.RemoveAt(body);
             this.Post(operation);
             return operation.ResponsePort;
         }
@@ -318,13 +318,13 @@ namespace BrataRo.Utils.ListBoxDialog.Proxy
             return op.ResponsePort;
         }
         
-        public virtual Choice RemoveAt(ListBoxIndexState body, out BrataRo.Utils.ListBoxDialog.Proxy.RemoveAt operation)
+        public virtual Choice RemoveAt(ListBoxIndexState body, out global::BrataRo.Utils.ListBoxDialog.Proxy.RemoveAt operation)
         {
             if ((body == null))
             {
                 body = new ListBoxIndexState();
             }
-            operation = new BrataRo.Utils.ListBoxDialog.Proxy.RemoveAt(body);
+            operation = new global::BrataRo.Utils.ListBoxDialog.Proxy.RemoveAt(body);
             this.Post(operation);
             return operation.ResponsePort;
         }
@@ -337,10 +337,10 @@ namespace BrataRo.Utils.ListBoxDialog.Proxy
             return op.ResponsePort;
         }
         
-        public virtual Choice Clear(out BrataRo.Utils.ListBoxDialog.Proxy.Clear operation)
+        public virtual Choice Clear(out global::BrataRo.Utils.ListBoxDialog.Proxy.Clear operation)
         {
             ListBoxBlankState body = new ListBoxBlankState();
-            operation = new BrataRo.Utils.ListBoxDialog.Proxy.Clear(body);
+            operation = new global::BrataRo.Utils.ListBoxDialog.Proxy.Clear(body);
             this.Post(operation);
             return operation.ResponsePort;
         }
@@ -356,13 +356,13 @@ namespace BrataRo.Utils.ListBoxDialog.Proxy
             return op.ResponsePort;
         }
         
-        public virtual Choice Clear(ListBoxBlankState body, out BrataRo.Utils.ListBoxDialog.Proxy.Clear operation)
+        public virtual Choice Clear(ListBoxBlankState body, out global::BrataRo.Utils.ListBoxDialog.Proxy.Clear operation)
         {
             if ((body == null))
             {
                 body = new ListBoxBlankState();
             }
-            operation = new BrataRo.Utils.ListBoxDialog.Proxy.Clear(body);
+            operation = new global::BrataRo.Utils.ListBoxDialog.Proxy.Clear(body);
             this.Post(operation);
             return operation.ResponsePort;
         }
@@ -375,10 +375,10 @@ namespace BrataRo.Utils.ListBoxDialog.Proxy
             return op.ResponsePort;
         }
         
-        public virtual Choice GetItem(out BrataRo.Utils.ListBoxDialog.Proxy.GetItem operation)
+        public virtual Choice GetItem(out global::BrataRo.Utils.ListBoxDialog.Proxy.GetItem operation)
         {
             ListBoxIndexState body = new ListBoxIndexState();
-            operation = new BrataRo.Utils.ListBoxDialog.Proxy.GetItem(body);
+            operation = new global::BrataRo.Utils.ListBoxDialog.Proxy.GetItem(body);
             this.Post(operation);
             return operation.ResponsePort;
         }
@@ -394,13 +394,13 @@ namespace BrataRo.Utils.ListBoxDialog.Proxy
             return op.ResponsePort;
         }
         
-        public virtual Choice GetItem(ListBoxIndexState body, out BrataRo.Utils.ListBoxDialog.Proxy.GetItem operation)
+        public virtual Choice GetItem(ListBoxIndexState body, out global::BrataRo.Utils.ListBoxDialog.Proxy.GetItem operation)
         {
             if ((body == null))
             {
                 body = new ListBoxIndexState();
             }
-            operation = new BrataRo.Utils.ListBoxDialog.Proxy.GetItem(body);
+            operation = new global::BrataRo.Utils.ListBoxDialog.Proxy.GetItem(body);
             this.Post(operation);
             return operation.ResponsePort;
         }
@@ -413,10 +413,10 @@ namespace BrataRo.Utils.ListBoxDialog.Proxy
             return op.ResponsePort;
         }
         
-        public virtual Choice SelectedItem(out BrataRo.Utils.ListBoxDialog.Proxy.SelectedItem operation)
+        public virtual Choice SelectedItem(out global::BrataRo.Utils.ListBoxDialog.Proxy.SelectedItem operation)
         {
             GetRequestType body = new GetRequestType();
-            operation = new BrataRo.Utils.ListBoxDialog.Proxy.SelectedItem(body);
+            operation = new global::BrataRo.Utils.ListBoxDialog.Proxy.SelectedItem(body);
             this.Post(operation);
             return operation.ResponsePort;
         }
@@ -432,13 +432,13 @@ namespace BrataRo.Utils.ListBoxDialog.Proxy
             return op.ResponsePort;
         }
         
-        public virtual Choice SelectedItem(GetRequestType body, out BrataRo.Utils.ListBoxDialog.Proxy.SelectedItem operation)
+        public virtual Choice SelectedItem(GetRequestType body, out global::BrataRo.Utils.ListBoxDialog.Proxy.SelectedItem operation)
         {
             if ((body == null))
             {
                 body = new GetRequestType();
             }
-            operation = new BrataRo.Utils.ListBoxDialog.Proxy.SelectedItem(body);
+            operation = new global::BrataRo.Utils.ListBoxDialog.Proxy.SelectedItem(body);
             this.Post(operation);
             return operation.ResponsePort;
         }
@@ -451,10 +451,10 @@ namespace BrataRo.Utils.ListBoxDialog.Proxy
             return op.ResponsePort;
         }
         
-        public virtual Choice GetList(out BrataRo.Utils.ListBoxDialog.Proxy.GetList operation)
+        public virtual Choice GetList(out global::BrataRo.Utils.ListBoxDialog.Proxy.GetList operation)
         {
             GetRequestType body = new GetRequestType();
-            operation = new BrataRo.Utils.ListBoxDialog.Proxy.GetList(body);
+            operation = new global::BrataRo.Utils.ListBoxDialog.Proxy.GetList(body);
             this.Post(operation);
             return operation.ResponsePort;
         }
@@ -470,13 +470,13 @@ namespace BrataRo.Utils.ListBoxDialog.Proxy
             return op.ResponsePort;
         }
         
-        public virtual Choice GetList(GetRequestType body, out BrataRo.Utils.ListBoxDialog.Proxy.GetList operation)
+        public virtual Choice GetList(GetRequestType body, out global::BrataRo.Utils.ListBoxDialog.Proxy.GetList operation)
         {
             if ((body == null))
             {
                 body = new GetRequestType();
             }
-            operation = new BrataRo.Utils.ListBoxDialog.Proxy.GetList(body);
+            operation = new global::BrataRo.Utils.ListBoxDialog.Proxy.GetList(body);
             this.Post(operation);
             return operation.ResponsePort;
         }
@@ -489,10 +489,10 @@ namespace BrataRo.Utils.ListBoxDialog.Proxy
             return op.ResponsePort;
         }
         
-        public virtual Choice IndexOf(out BrataRo.Utils.ListBoxDialog.Proxy.IndexOf operation)
+        public virtual Choice IndexOf(out global::BrataRo.Utils.ListBoxDialog.Proxy.IndexOf operation)
         {
             ListBoxDialogState body = new ListBoxDialogState();
-            operation = new BrataRo.Utils.ListBoxDialog.Proxy.IndexOf(body);
+            operation = new global::BrataRo.Utils.ListBoxDialog.Proxy.IndexOf(body);
             this.Post(operation);
             return operation.ResponsePort;
         }
@@ -508,13 +508,13 @@ namespace BrataRo.Utils.ListBoxDialog.Proxy
             return op.ResponsePort;
         }
         
-        public virtual Choice IndexOf(ListBoxDialogState body, out BrataRo.Utils.ListBoxDialog.Proxy.IndexOf operation)
+        public virtual Choice IndexOf(ListBoxDialogState body, out global::BrataRo.Utils.ListBoxDialog.Proxy.IndexOf operation)
         {
             if ((body == null))
             {
                 body = new ListBoxDialogState();
             }
-            operation = new BrataRo.Utils.ListBoxDialog.Proxy.IndexOf(body);
+            operation = new global::BrataRo.Utils.ListBoxDialog.Proxy.IndexOf(body);
             this.Post(operation);
             return operation.ResponsePort;
         }
@@ -527,10 +527,10 @@ namespace BrataRo.Utils.ListBoxDialog.Proxy
             return op.ResponsePort;
         }
         
-        public virtual Choice ClickNotify(out BrataRo.Utils.ListBoxDialog.Proxy.ClickNotify operation)
+        public virtual Choice ClickNotify(out global::BrataRo.Utils.ListBoxDialog.Proxy.ClickNotify operation)
         {
             ClickNotifyRequest body = new ClickNotifyRequest();
-            operation = new BrataRo.Utils.ListBoxDialog.Proxy.ClickNotify(body);
+            operation = new global::BrataRo.Utils.ListBoxDialog.Proxy.ClickNotify(body);
             this.Post(operation);
             return operation.ResponsePort;
         }
@@ -546,13 +546,13 @@ namespace BrataRo.Utils.ListBoxDialog.Proxy
             return op.ResponsePort;
         }
         
-        public virtual Choice ClickNotify(ClickNotifyRequest body, out BrataRo.Utils.ListBoxDialog.Proxy.ClickNotify operation)
+        public virtual Choice ClickNotify(ClickNotifyRequest body, out global::BrataRo.Utils.ListBoxDialog.Proxy.ClickNotify operation)
         {
             if ((body == null))
             {
                 body = new ClickNotifyRequest();
             }
-            operation = new BrataRo.Utils.ListBoxDialog.Proxy.ClickNotify(body);
+            operation = new global::BrataRo.Utils.ListBoxDialog.Proxy.ClickNotify(body);
             this.Post(operation);
             return operation.ResponsePort;
         }
@@ -565,10 +565,10 @@ namespace BrataRo.Utils.ListBoxDialog.Proxy
             return op.ResponsePort;
         }
         
-        public virtual Choice DoubleClickNotify(out BrataRo.Utils.ListBoxDialog.Proxy.DoubleClickNotify operation)
+        public virtual Choice DoubleClickNotify(out global::BrataRo.Utils.ListBoxDialog.Proxy.DoubleClickNotify operation)
         {
             ClickNotifyRequest body = new ClickNotifyRequest();
-            operation = new BrataRo.Utils.ListBoxDialog.Proxy.DoubleClickNotify(body);
+            operation = new global::BrataRo.Utils.ListBoxDialog.Proxy.DoubleClickNotify(body);
             this.Post(operation);
             return operation.ResponsePort;
         }
@@ -584,13 +584,13 @@ namespace BrataRo.Utils.ListBoxDialog.Proxy
             return op.ResponsePort;
         }
         
-        public virtual Choice DoubleClickNotify(ClickNotifyRequest body, out BrataRo.Utils.ListBoxDialog.Proxy.DoubleClickNotify operation)
+        public virtual Choice DoubleClickNotify(ClickNotifyRequest body, out global::BrataRo.Utils.ListBoxDialog.Proxy.DoubleClickNotify operation)
         {
             if ((body == null))
             {
                 body = new ClickNotifyRequest();
             }
-            operation = new BrataRo.Utils.ListBoxDialog.Proxy.DoubleClickNotify(body);
+            operation = new global::BrataRo.Utils.ListBoxDialog.Proxy.DoubleClickNotify(body);
             this.Post(operation);
             return operation.ResponsePort;
         }

@@ -9,7 +9,6 @@ namespace BrataRo.Utils.SortedList.Proxy
     using Microsoft.Dss.ServiceModel.Dssp;
     using Microsoft.Dss.ServiceModel.DsspServiceBase;
     using W3C.Soap;
-    using BrataRo.Utils.SortedList;
     
     
     /// <summary>

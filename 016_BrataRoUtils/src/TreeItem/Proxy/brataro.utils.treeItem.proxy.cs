@@ -21,7 +21,6 @@ namespace BrataRo.Utils.TreeItem.Proxy
     using Microsoft.Dss.Services.Constructor;
 
     // Other imports
-    using BrataRo.Utils.Array;
     using Microsoft.Ccr.Core;
     #endregion
 
