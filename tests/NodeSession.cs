@@ -14,6 +14,7 @@ namespace Tests
     {
         static int _nextPort = 51000;
         readonly Lines _output = new Lines();
+        readonly Lines _log = new Lines();
         public readonly Node Node;
         public readonly Shell Shell;
         public bool Exited;
@@ -22,6 +23,7 @@ namespace Tests
         {
             Node = new Node(Interlocked.Add(ref _nextPort, 10));
             Node.Exit = () => Exited = true;
+            Node.Log = _log;
             Shell = new Shell(Node, _output);
             Node.LoadAssemblies(AppDomain.CurrentDomain.BaseDirectory);
             foreach (string c in commands)
@@ -38,6 +40,12 @@ namespace Tests
         public string[] Output
         {
             get { return _output.All(); }
+        }
+
+        /// <summary>Every line the services logged so far: `[info] address: text`.</summary>
+        public string[] Log
+        {
+            get { return _log.All(); }
         }
 
         /// <summary>The first line printed that starts with prefix, waiting for it up to the timeout.</summary>

@@ -556,19 +556,33 @@ namespace Dss.Transforms.TransformBrataRo
 	}
 		return transformTo_;}
 	/// <summary>
+	/// The tree items met so far in the tree conversion under way on this thread, each with its
+	/// new item, so that a Parent or child met again (a child's Parent links back) is the item
+	/// already built, not a conversion that never ends.
+	/// </summary>
+	[System.ThreadStatic]
+	static Dictionary<object, object> _treeItemsConverted;
+
+	/// <summary>
 	/// This builds a new service tree item from a proxy item. It recurses into both Parent and
-	/// Childs. No map of already-converted nodes is kept, so each reachable node is converted into
-	/// a fresh object, and node identity is not preserved across the conversion.
+	/// Childs; an item already met in this conversion gives the item already built for it.
 	/// </summary>
 	public static object BrataRo_Utils_TreeItem_Proxy_TreeItem_TO_BrataRo_Utils_TreeItem_TreeItem(object transformFrom) {
+		object converted;
+		if (_treeItemsConverted != null && _treeItemsConverted.TryGetValue(transformFrom, out converted))
+			return converted;
+		bool outermost = _treeItemsConverted == null;
+		if (outermost)
+			_treeItemsConverted = new Dictionary<object, object>();
+		try {
 		BrataRo.Utils.TreeItem.TreeItem transformTo_ = new BrataRo.Utils.TreeItem.TreeItem();
+		_treeItemsConverted[transformFrom] = transformTo_;
 		BrataRo.Utils.TreeItem.Proxy.TreeItem transformFromTyped_ = ((BrataRo.Utils.TreeItem.Proxy.TreeItem)(transformFrom));
         	transformTo_.Value = transformFromTyped_.Value;
         	if ((transformFromTyped_.Parent != null))
 	{
 		// The parent is converted by a recursive call, which in turn converts that parent's own
-		// parent and children. The result is a new object, not a link back to any item already
-		// built in this call.
+		// parent and children, or is the item already built for it in this call.
 		transformTo_.Parent = ((BrataRo.Utils.TreeItem.TreeItem)(BrataRo_Utils_TreeItem_Proxy_TreeItem_TO_BrataRo_Utils_TreeItem_TreeItem(transformFromTyped_.Parent)));
 	}
 	else
@@ -602,13 +616,25 @@ namespace Dss.Transforms.TransformBrataRo
 	{
 		transformTo_.Childs = null;
 	}
-		return transformTo_;}
+		return transformTo_;
+		} finally {
+			if (outermost)
+				_treeItemsConverted = null;
+		}}
 	/// <summary>
 	/// This is the reverse of the proxy-to-service tree conversion, with the same recursion into
-	/// Parent and Childs and no tracking of visited nodes.
+	/// Parent and Childs and the same tracking of the items met.
 	/// </summary>
 	public static object BrataRo_Utils_TreeItem_TreeItem_TO_BrataRo_Utils_TreeItem_Proxy_TreeItem(object transformFrom) {
+		object converted;
+		if (_treeItemsConverted != null && _treeItemsConverted.TryGetValue(transformFrom, out converted))
+			return converted;
+		bool outermost = _treeItemsConverted == null;
+		if (outermost)
+			_treeItemsConverted = new Dictionary<object, object>();
+		try {
 		BrataRo.Utils.TreeItem.Proxy.TreeItem transformTo_ = new BrataRo.Utils.TreeItem.Proxy.TreeItem();
+		_treeItemsConverted[transformFrom] = transformTo_;
 		BrataRo.Utils.TreeItem.TreeItem transformFromTyped_ = ((BrataRo.Utils.TreeItem.TreeItem)(transformFrom));
         	transformTo_.Value = transformFromTyped_.Value;
         	// Parent is read into a local once, so the null check and the conversion see the same
@@ -643,7 +669,11 @@ namespace Dss.Transforms.TransformBrataRo
 		}
 		transformTo_.Childs = tmp20;
 	}
-		return transformTo_;}
+		return transformTo_;
+		} finally {
+			if (outermost)
+				_treeItemsConverted = null;
+		}}
 	public static object BrataRo_Utils_TreeItem_Proxy_GetTreeItemRequest_TO_BrataRo_Utils_TreeItem_GetTreeItemRequest(object transformFrom) {
 		// The input is not read. The same cached request object is returned every time.
 		return _cachedInstance51;

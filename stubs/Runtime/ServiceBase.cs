@@ -130,7 +130,7 @@ namespace Microsoft.Dss.ServiceModel.DsspServiceBase
                 else if (type == typeof(HttpGet))
                     Listen(port.PortArray[i], Interleave.Concurrent, op => { ((HttpGet)op).ResponsePort.Post(new HttpResponseType(State)); return null; });
                 else if (IsGeneric(type, typeof(Get<,>)))
-                    Listen(port.PortArray[i], Interleave.Concurrent, op => { ((DsspOperation)op).ResponsePortObject.PostUnknownType(TransformBase.Convert(State)); return null; });
+                    Listen(port.PortArray[i], Interleave.Concurrent, op => { PortSet answer = (PortSet)((DsspOperation)op).ResponsePortObject; answer.PostUnknownType(answer.PortFor(State.GetType()) != null ? State : TransformBase.Convert(State)); return null; });
             }
             _mainInterleave.Activate();
         }

@@ -1,0 +1,76 @@
+// Example client of the BrataRo.Utils services. It takes a Stack and a ForLoopHelper as partners
+// through their proxy ports (016); the node hands each operation on to the service in the
+// service's own types and brings the answer back, converted by the transforms (017).
+using System.Collections.Generic;
+using Microsoft.Ccr.Core;
+using Microsoft.Dss.Core.Attributes;
+using Microsoft.Dss.ServiceModel.Dssp;
+using Microsoft.Dss.ServiceModel.DsspServiceBase;
+using stack = BrataRo.Utils.Stack.Proxy;
+using forloop = BrataRo.Utils.ForLoopHelper.Proxy;
+
+namespace BrataRo.Examples.Client
+{
+    public sealed class Contract
+    {
+        public const string Identifier = "http://schemas.example.org/2009/brataro.examples.client.html";
+    }
+
+    public class ClientOperations : PortSet<DsspDefaultLookup, DsspDefaultDrop>
+    {
+    }
+
+    [Contract(Contract.Identifier)]
+    class ClientService : DsspServiceBase
+    {
+        [ServicePort("/BrataRoClient")]
+        private ClientOperations _mainPort = new ClientOperations();
+
+        [Partner("Stack", Contract = stack.Contract.Identifier, CreationPolicy = PartnerCreationPolicy.UseExistingOrCreate)]
+        private stack.StackOperations _stackPort = new stack.StackOperations();
+
+        [Partner("ForLoop", Contract = forloop.Contract.Identifier, CreationPolicy = PartnerCreationPolicy.UseExistingOrCreate)]
+        private forloop.ForLoopHelperOperations _loopPort = new forloop.ForLoopHelperOperations();
+
+        // The loop's notifications arrive here, in the proxy's types.
+        private forloop.ForLoopHelperOperations _loopNotify = new forloop.ForLoopHelperOperations();
+
+        public ClientService(DsspServiceCreationPort creationPort)
+            : base(creationPort)
+        {
+        }
+
+        protected override void Start()
+        {
+            base.Start();
+            SpawnIterator(Run);
+        }
+
+        /// <summary>
+        /// Pushes three values and pops them back (last in, first out), then subscribes to the
+        /// loop and runs it from 1 to 3, logging each index it notifies.
+        /// </summary>
+        IEnumerator<ITask> Run()
+        {
+            foreach (string value in new string[] { "one", "two", "three" })
+            {
+                yield return Arbiter.Choice(_stackPort.Push(new stack.PushRequest { Value = value }),
+                    count => LogInfo("pushed " + value + ", count " + count.Count), LogError);
+            }
+            for (int i = 0; i < 3; i++)
+            {
+                yield return Arbiter.Choice(_stackPort.Pop(), popped => LogInfo("popped " + popped.Value), LogError);
+            }
+
+            yield return Arbiter.Choice(_loopPort.Subscribe(_loopNotify, typeof(forloop.LoopNotify)),
+                subscribed => LogInfo("subscribed to the loop"), LogError);
+            yield return Arbiter.Choice(_loopPort.StartConcurrentLoop(new forloop.LoopRequest { StartIndex = 1, EndIndex = 3 }),
+                started => { }, LogError);
+            for (int i = 0; i < 3; i++)
+            {
+                yield return Arbiter.Receive<forloop.LoopNotify>(false, _loopNotify,
+                    notify => LogInfo("loop index " + notify.Body.Index));
+            }
+        }
+    }
+}
