@@ -116,6 +116,12 @@ namespace BrataRo.Utils.Array
                         out_int_list.Add((short)instance.GetValue(i));
                     }
                     break;
+                case "Int64":
+                    for (int i = 0; i < instance.Length; i++)
+                    {
+                        out_long_list.Add((long)instance.GetValue(i));
+                    }
+                    break;
                 case "Byte":
                     for (int i = 0; i < instance.Length; i++)
                     {
@@ -1120,6 +1126,12 @@ namespace BrataRo.Utils.Array
                         for (int i = 0; i < instance.Length; i++)
                         {
                             out_int_list.Add((short)instance.GetValue(i));
+                        }
+                        break;
+                    case "Int64":
+                        for (int i = 0; i < instance.Length; i++)
+                        {
+                            out_long_list.Add((long)instance.GetValue(i));
                         }
                         break;
                     case "Byte":

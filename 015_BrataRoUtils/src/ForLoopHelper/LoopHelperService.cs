@@ -68,7 +68,7 @@ namespace BrataRo.Utils.ForLoopHelper
             {
                 LoopResponse newLoopResponse = new LoopResponse();
                 newLoopResponse.Index = _currentIndex;
-                newLoopResponse.IsEnded = false;
+                newLoopResponse.IsEnded = _currentIndex == _endIndex;
                 SendNotification<LoopNotify>(_subMgrPort, newLoopResponse);
             }
             // We Posts a DefaultUpdateResponseType instance 

@@ -65,6 +65,12 @@ namespace BrataRo.Utils.TreeItem
         private TreeItem _treeItem = new TreeItem();
 
         /// <summary>
+        /// Nodes above the current one, nearest last. Kept here and not in TreeItem.Parent, a data
+        /// member that would make every answer holding a node loop back through its parent.
+        /// </summary>
+        private Stack<TreeItem> _parents = new Stack<TreeItem>();
+
+        /// <summary>
         /// Subscribe Handler
         /// </summary>
         /// <param name="subscribe">Subscribe request</param>
@@ -138,6 +144,7 @@ namespace BrataRo.Utils.TreeItem
                 // A non-null node becomes the new current position outright. A null one keeps the
                 // old position.
                 _treeItem = submit.Body.Value;
+                _parents.Clear();
             }
             ValueResponse responseBack = new ValueResponse();
             responseBack.Value = _treeItem.Value;
@@ -178,6 +185,7 @@ namespace BrataRo.Utils.TreeItem
             // move happened.
             if( (submit.Body.Index >= 0) && (submit.Body.Index < _treeItem.Childs.Count))
             {
+                _parents.Push(_treeItem);
                 _treeItem = _treeItem.Childs[submit.Body.Index];
             }
             ValueResponse responseBack = new ValueResponse();
@@ -206,9 +214,9 @@ namespace BrataRo.Utils.TreeItem
         {
             // At a node with no parent the position stays put, so repeated moves to the parent
             // stop there.
-            if (_treeItem.Parent != null)
+            if (_parents.Count > 0)
             {
-                _treeItem = _treeItem.Parent;
+                _treeItem = _parents.Pop();
             }
             ValueResponse responseBack = new ValueResponse();
             responseBack.Value = _treeItem.Value;
@@ -222,7 +230,10 @@ namespace BrataRo.Utils.TreeItem
             NodeResponse responseBack = new NodeResponse();
             responseBack.Node = null;
             // This is null when the current node has no parent.
-            responseBack.Node = _treeItem.Parent;
+            if (_parents.Count > 0)
+            {
+                responseBack.Node = _parents.Peek();
+            }
             submit.ResponsePort.Post(responseBack);
             yield break;
         }
