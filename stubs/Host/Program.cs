@@ -76,7 +76,7 @@ namespace Host
         {
             lock (_out)
             {
-                _out.WriteLine(line);
+                _out.WriteLine(line.Replace("\r", "").Replace("\n", " "));
                 _out.Flush();
             }
         }
