@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -9,7 +10,7 @@ namespace Tests
 {
     /// <summary>The referee (manifests/Referee.manifest.xml) and the teams' WelraRa players.</summary>
     [Collection("windows")]
-    public class RefereeTests
+    public class RefereeTests : IDisposable
     {
         const string Frame = "/PelsaTec VisionDataUpdate <VisionDataUpdateRequest><Data><BallX>123</BallX><BluePlayer1X>11</BluePlayer1X><YellowPlayer1X>21</YellowPlayer1X><YellowPlayer2H>45</YellowPlayer2H></Data></VisionDataUpdateRequest>";
         string _dir;
@@ -28,6 +29,13 @@ namespace Tests
             node.Send("start " + Path.Combine(_dir, "Referee.manifest.xml"));
             WaitStatus(node, "Waiting for Teams ...");
             return node;
+        }
+
+        /// <summary>Closes the RefereeBox and calibration windows, so later tests find only their own.</summary>
+        public void Dispose()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.IsHandleCreated && (f.Name == "RefereeBox" || f.Name == "CameraCalibration")).ToArray())
+                f.Invoke((MethodInvoker)f.Close);
         }
 
         void Start(NodeSession node, string team)
