@@ -306,14 +306,34 @@ namespace Host
                 XmlSerializerNamespaces none = new XmlSerializerNamespaces();
                 none.Add("", "");
                 StringBuilder text = new StringBuilder();
-                using (XmlWriter writer = XmlWriter.Create(text, new XmlWriterSettings { OmitXmlDeclaration = true }))
+                using (XmlWriter writer = XmlWriter.Create(text, new XmlWriterSettings { OmitXmlDeclaration = true, NewLineHandling = NewLineHandling.Entitize }))
                     new XmlSerializer(value.GetType()).Serialize(writer, value, none);
                 return text.ToString();
             }
-            catch (Exception e)
+            catch (Exception)
             {
-                return "<" + value.GetType().Name + " />";
+                // A body the XmlSerializer cannot write (a NameValueCollection field): one element per field.
+                return Element(value.GetType().Name, string.Concat(value.GetType().GetFields().Select(f => Element(f.Name, Inner(f.GetValue(value))))));
             }
+        }
+
+        /// <summary>A field's value: a NameValueCollection as one element per key.</summary>
+        string Inner(object value)
+        {
+            System.Collections.Specialized.NameValueCollection pairs = value as System.Collections.Specialized.NameValueCollection;
+            if (pairs != null)
+                return string.Concat(pairs.AllKeys.Select(k => Element(k, Text(pairs[k]))));
+            return value is string || (value != null && value.GetType().IsPrimitive) ? Text(value.ToString()) : Show(value);
+        }
+
+        static string Element(string name, string inner)
+        {
+            return "<" + XmlConvert.EncodeLocalName(name) + ">" + inner + "</" + XmlConvert.EncodeLocalName(name) + ">";
+        }
+
+        static string Text(string s)
+        {
+            return s == null ? "" : System.Security.SecurityElement.Escape(s).Replace("\r", "&#xD;").Replace("\n", "&#xA;");
         }
     }
 }

@@ -387,7 +387,7 @@ namespace Microsoft.Dss.Hosting
                 return null;
             Type type = value.GetType();
             if (type.IsPrimitive || type.IsEnum || value is string || value is Delegate || value is MarshalByRefObject
-                || value is Type || value is IPort || type.Namespace == "System.Drawing")
+                || value is Type || value is IPort || type.Namespace == "System.Drawing" || type.Namespace == "System.Globalization")
                 return value;
             object copy;
             if (copies.TryGetValue(value, out copy))

@@ -189,7 +189,7 @@ namespace BrataRo.Utils.PictureBox
                     {
                         try
                         {
-                            _form.ShowImageFile(update.Body.FileName);
+                            _form.ShowImageFile(path);
                         }
                         catch (Exception e)
                         {
