@@ -306,9 +306,9 @@ namespace Host
                 XmlSerializerNamespaces none = new XmlSerializerNamespaces();
                 none.Add("", "");
                 StringBuilder text = new StringBuilder();
-                using (XmlWriter writer = XmlWriter.Create(text, new XmlWriterSettings { OmitXmlDeclaration = true, NewLineHandling = NewLineHandling.Entitize }))
+                using (XmlWriter writer = XmlWriter.Create(text, new XmlWriterSettings { OmitXmlDeclaration = true }))
                     new XmlSerializer(value.GetType()).Serialize(writer, value, none);
-                return text.ToString();
+                return text.ToString().Replace("\r", "&#xD;").Replace("\n", "&#xA;");
             }
             catch (Exception)
             {
