@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
 
@@ -58,9 +57,11 @@ namespace Tests
         }
 
         /// <summary>Sends a command whose answer waits on the user, so the test can act in the window.</summary>
-        static Task Later(NodeSession node, string command)
+        static Thread Later(NodeSession node, string command)
         {
-            return Task.Run(() => node.Send(command));
+            Thread send = new Thread(() => node.Send(command));
+            send.Start();
+            return send;
         }
 
         [Fact]
@@ -187,14 +188,14 @@ namespace Tests
         {
             using (NodeSession node = new NodeSession("start-contract " + Uri + "2008/12/brataro.utils.promptdialog.html"))
             {
-                Task answer = Later(node, "/PromptDialog PromptDialog <PromptDialogState><PromptText>Your name?</PromptText><DefaultValue>Bob</DefaultValue></PromptDialogState>");
+                Thread answer = Later(node, "/PromptDialog PromptDialog <PromptDialogState><PromptText>Your name?</PromptText><DefaultValue>Bob</DefaultValue></PromptDialogState>");
                 Form form = Window(node, "/PromptDialog");
                 Assert.Equal("Your name?", Text(form, "promptLabel"));
                 Assert.Equal("Bob", Text(form, "inputTextBox"));
                 On(form, () => Find(form, "inputTextBox").Text = "Alice");
                 Click(form, "okButton");
                 Assert.Contains("<InputValue>Alice</InputValue>", node.WaitFor("response /PromptDialog PromptDialog"));
-                Assert.True(answer.Wait(5000));
+                Assert.True(answer.Join(5000));
                 Assert.True(form.IsDisposed);
             }
         }
@@ -239,7 +240,7 @@ namespace Tests
                 node.Send("/ConsoleDialog WriteLine <WriteRequest><Value>Name?</Value></WriteRequest>");
                 BrataRo.Utils.ConsoleDialog.ConsoleRichTextBox box = ((BrataRo.Utils.ConsoleDialog.ConsoleForm)form).consoleBox;
                 Assert.Equal(new object[] { "Navy", "Yellow", "Name?\n" }, On(form, () => new object[] { box.BackColor.Name, box.ForeColor.Name, box.Text }));
-                Task answer = Later(node, "/ConsoleDialog ReadLine");
+                Thread answer = Later(node, "/ConsoleDialog ReadLine");
                 for (int i = 0; i < 100 && (int)On(form, () => box.ReadMode) != 2; i++)
                     Thread.Sleep(20);
                 foreach (char c in "Ann")
@@ -310,11 +311,18 @@ namespace Tests
                 node.Send("/CheckBoxDialog AddCheckBoxHorizontal <AddRequest><Text>no name</Text></AddRequest>");
                 Assert.Equal(1, On(boxes, () => boxes.Controls.Count));
 
-                // PromptDialog: closing the window answers with the text as it stands.
-                Later(node, "/PromptDialog PromptDialog <PromptDialogState><DefaultValue>as is</DefaultValue></PromptDialogState>");
+                // PromptDialog: closing the window answers with the text as it stands; a second
+                // request waits for the first, so each answer goes to its own request.
+                Later(node, "/PromptDialog PromptDialog <PromptDialogState><DefaultValue>first</DefaultValue></PromptDialogState>");
+                Window(node, "/PromptDialog");
+                Later(node, "/PromptDialog PromptDialog <PromptDialogState><DefaultValue>second</DefaultValue></PromptDialogState>");
+                Thread.Sleep(300);
                 Form prompt = Window(node, "/PromptDialog");
                 On(prompt, () => { prompt.Close(); return null; });
-                Assert.Contains("<InputValue>as is</InputValue>", node.WaitFor("response /PromptDialog PromptDialog"));
+                Form next = Window(node, "/PromptDialog");
+                On(next, () => { next.Close(); return null; });
+                Thread.Sleep(300);
+                Assert.Equal(new[] { "first", "second" }, node.Output.Where(l => l.StartsWith("response /PromptDialog")).Select(l => l.Split('>')[2].Split('<')[0]));
 
                 // UI: a size that is no number answers a Fault; the window keeps its size.
                 Form ui = Window(node, "/BrataRoUI");

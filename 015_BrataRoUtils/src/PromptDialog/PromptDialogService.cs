@@ -59,7 +59,7 @@ namespace BrataRo.Utils.PromptDialog
         /// </summary>
         /// <param name="submit">the submit message</param>
         /// <returns>CCR iterator</returns>
-        [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
+        [ServiceHandler(ServiceHandlerBehavior.Exclusive)]
         public virtual IEnumerator<ITask> PromptDialogHandler(PromptDialog submit)
         {
             //send to windows ui thread
