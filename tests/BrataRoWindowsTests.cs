@@ -158,7 +158,7 @@ namespace Tests
                 Thread.Sleep(300);
                 Assert.Equal(300, On(form, () => form.Width));
                 Assert.Equal("Name", Text(form, "l1"));
-                Assert.True((int)On(form, () => Find(form, "l1").Height) >= (int)On(form, () => Find(form, "l1").Font.Height));
+                Assert.True((int)On(form, () => Find(form, "l1").Height) > (int)On(form, () => Find(form, "l1").Font.Height));
                 Assert.Equal("Blue", On(form, () => ((ListBox)Find(form, "lb")).Items[0]));
             }
             Directory.Delete(folder, true);

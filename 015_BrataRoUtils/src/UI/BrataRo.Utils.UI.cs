@@ -438,9 +438,9 @@ namespace BrataRo.Utils.UI
         public void AddLabel(string name, string text, int left, int top, int width)
         {
             Label label = new Label();
-            // Heights are fixed for each control type: label 12 (at least the font's height, as Mono
-            // draws no text in a shorter label), button 24, text box 24, check box 20, combo box 20.
-            label.Height = Math.Max(12, label.Font.Height);
+            // Heights are fixed for each control type: label 12 (or its one-line height if taller, as
+            // Mono draws no text in a shorter label), button 24, text box 24, check box 20, combo box 20.
+            label.Height = Math.Max(12, label.PreferredHeight);
             label.Width = width;
             label.Name = name;
             if (!string.IsNullOrEmpty(text)) label.Text = text;
