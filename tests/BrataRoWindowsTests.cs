@@ -320,8 +320,10 @@ namespace Tests
                 Form prompt = Window(node, "/PromptDialog");
                 On(prompt, () => { prompt.Close(); return null; });
                 Form next = Window(node, "/PromptDialog");
+                while (next == prompt)
+                    next = Window(node, "/PromptDialog");
                 On(next, () => { next.Close(); return null; });
-                Thread.Sleep(300);
+                node.WaitFor(l => l.StartsWith("response /PromptDialog") && l.Contains("second"));
                 Assert.Equal(new[] { "first", "second" }, node.Output.Where(l => l.StartsWith("response /PromptDialog")).Select(l => l.Split('>')[2].Split('<')[0]));
 
                 // UI: a size that is no number answers a Fault; the window keeps its size.
