@@ -16,7 +16,6 @@ using xml = System.Xml;
 using xmlSchema = System.Xml.Schema;
 using dssphttp = Microsoft.Dss.Core.DsspHttp;
 
-using Microsoft.Dss.Services.GenericVisionModule.Proxy;
 
 
 
@@ -771,6 +770,191 @@ namespace LORRALOR.Robotics.AlveRia.Proxy {
             _RightGoalUpperY = reader.ReadInt32();
             _RightGoalLowerY = reader.ReadInt32();
             // Returns the same instance it filled, as the other Deserialize methods here do.
+            return this;
+        }
+    }
+
+    /// <summary>
+    /// Result of tracking one colour in a frame: where its pixels lie and how they moved since the
+    /// last frame
+    /// </summary>
+    [DataContract(Namespace = "http://www.robotclub.example/2011/09/simplevisionmodule.html")]
+    [System.Xml.Serialization.XmlRoot(Namespace = "http://www.robotclub.example/2011/09/simplevisionmodule.html", ElementName = "ObjectResult")]
+    public class ObjectResult
+        : IDssSerializable, System.ICloneable
+    {
+        private bool _ObjectFound;
+
+        private int _XMean;
+
+        private int _YMean;
+
+        private int _Area;
+
+        private double _XStdDev;
+
+        private double _YStdDev;
+
+        private bool _MotionFound;
+
+        private int _XMotion;
+
+        private int _YMotion;
+
+        private int _MotionSize;
+
+        /// <summary>
+        /// Constructor for ObjectResult
+        /// </summary>
+        public ObjectResult()
+        {
+        }
+
+        [DataMember (Order = -1)]
+        [Description( "Indicates whether the colored object was found (Area reaches the area threshold)." )]
+        public bool ObjectFound
+        {
+            get { return _ObjectFound; }
+            set { _ObjectFound = value; }
+        }
+
+        [DataMember (Order = -1)]
+        [Description( "Indicates the mean X position of the object's pixels." )]
+        public int XMean
+        {
+            get { return _XMean; }
+            set { _XMean = value; }
+        }
+
+        [DataMember (Order = -1)]
+        [Description( "Indicates the mean Y position of the object's pixels." )]
+        public int YMean
+        {
+            get { return _YMean; }
+            set { _YMean = value; }
+        }
+
+        [DataMember (Order = -1)]
+        [Description( "Indicates the number of the object's pixels." )]
+        public int Area
+        {
+            get { return _Area; }
+            set { _Area = value; }
+        }
+
+        [DataMember (Order = -1)]
+        [Description( "Indicates the standard deviation of the X positions of the object's pixels." )]
+        public double XStdDev
+        {
+            get { return _XStdDev; }
+            set { _XStdDev = value; }
+        }
+
+        [DataMember (Order = -1)]
+        [Description( "Indicates the standard deviation of the Y positions of the object's pixels." )]
+        public double YStdDev
+        {
+            get { return _YStdDev; }
+            set { _YStdDev = value; }
+        }
+
+        [DataMember (Order = -1)]
+        [Description( "Indicates whether the object moved since the last frame." )]
+        public bool MotionFound
+        {
+            get { return _MotionFound; }
+            set { _MotionFound = value; }
+        }
+
+        [DataMember (Order = -1)]
+        [Description( "Indicates the mean X position of the pixels that changed since the last frame." )]
+        public int XMotion
+        {
+            get { return _XMotion; }
+            set { _XMotion = value; }
+        }
+
+        [DataMember (Order = -1)]
+        [Description( "Indicates the mean Y position of the pixels that changed since the last frame." )]
+        public int YMotion
+        {
+            get { return _YMotion; }
+            set { _YMotion = value; }
+        }
+
+        [DataMember (Order = -1)]
+        [Description( "Indicates the number of pixels that changed since the last frame." )]
+        public int MotionSize
+        {
+            get { return _MotionSize; }
+            set { _MotionSize = value; }
+        }
+
+        /// <summary>
+        /// Copy all properties
+        /// </summary>
+        /// <param name="target"></param>
+        public virtual void CopyTo(IDssSerializable target)
+        {
+            ObjectResult theCopy = (ObjectResult)target;
+            theCopy._ObjectFound = _ObjectFound;
+            theCopy._XMean = _XMean;
+            theCopy._YMean = _YMean;
+            theCopy._Area = _Area;
+            theCopy._XStdDev = _XStdDev;
+            theCopy._YStdDev = _YStdDev;
+            theCopy._MotionFound = _MotionFound;
+            theCopy._XMotion = _XMotion;
+            theCopy._YMotion = _YMotion;
+            theCopy._MotionSize = _MotionSize;
+        }
+
+        /// <summary>
+        /// Make a copy of ObjectResult
+        /// </summary>
+        /// <returns>A deep copy of ObjectResult</returns>
+        public virtual object Clone()
+        {
+            ObjectResult retVal = new ObjectResult();
+            this.CopyTo(retVal);
+            return retVal;
+        }
+
+        /// <summary>
+        /// Serializes ObjectResult object
+        /// </summary>
+        /// <param name="writer">binary writer</param>
+        public virtual void Serialize(System.IO.BinaryWriter writer)
+        {
+            writer.Write(_ObjectFound);
+            writer.Write(_XMean);
+            writer.Write(_YMean);
+            writer.Write(_Area);
+            writer.Write(_XStdDev);
+            writer.Write(_YStdDev);
+            writer.Write(_MotionFound);
+            writer.Write(_XMotion);
+            writer.Write(_YMotion);
+            writer.Write(_MotionSize);
+        }
+
+        /// <summary>
+        /// Deserializes and builds a ObjectResult object
+        /// </summary>
+        /// <param name="reader">binary reader</param>
+        /// <returns>ObjectResult deserialized from the reader</returns>
+        public virtual object Deserialize(System.IO.BinaryReader reader)
+        {
+            _ObjectFound = reader.ReadBoolean();
+            _XMean = reader.ReadInt32();
+            _YMean = reader.ReadInt32();
+            _Area = reader.ReadInt32();
+            _XStdDev = reader.ReadDouble();
+            _YStdDev = reader.ReadDouble();
+            _MotionFound = reader.ReadBoolean();
+            _XMotion = reader.ReadInt32();
+            _YMotion = reader.ReadInt32();
+            _MotionSize = reader.ReadInt32();
             return this;
         }
     }

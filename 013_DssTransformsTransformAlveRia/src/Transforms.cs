@@ -133,9 +133,9 @@ namespace Dss.Transforms.TransformAlveRia
 		{
 			LORRALOR.Robotics.AlveRia.ColorVector transformTo = new LORRALOR.Robotics.AlveRia.ColorVector();
 			Proxy.ColorVector cast = (Proxy.ColorVector)transformFrom;
-			// Name is a reference copy, so both sides share the same string instance. Red, Green,
-			// Blue and SimilarityMeasure are copied by value.
-			transformTo.Name = cast.Name;
+			// Name is cast between the two sides' TrackingColor enums, which hold the same values.
+			// Red, Green, Blue and SimilarityMeasure are copied by value.
+			transformTo.Name = (LORRALOR.Robotics.AlveRia.ColorVector.TrackingColor)cast.Name;
 			transformTo.Red = cast.Red;
 			transformTo.Green = cast.Green;
 			transformTo.Blue = cast.Blue;
@@ -150,7 +150,7 @@ namespace Dss.Transforms.TransformAlveRia
 		{
 			Proxy.ColorVector transformTo = new Proxy.ColorVector();
 			LORRALOR.Robotics.AlveRia.ColorVector cast = (LORRALOR.Robotics.AlveRia.ColorVector)transformFrom;
-			transformTo.Name = cast.Name;
+			transformTo.Name = (Proxy.ColorVector.TrackingColor)cast.Name;
 			transformTo.Red = cast.Red;
 			transformTo.Green = cast.Green;
 			transformTo.Blue = cast.Blue;
