@@ -316,6 +316,8 @@ namespace Microsoft.Dss.Hosting
                 if (set != null && set.PortFor(item.GetType()) == null && operation != null)
                 {
                     Type other = set.Types.FirstOrDefault(t => t.Name == item.GetType().Name);
+                    if (other == null)
+                        return; // a notification the subscriber's contract has no operation for
                     if (other != null)
                     {
                         DsspOperation converted = (DsspOperation)Activator.CreateInstance(other);
