@@ -9,6 +9,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>AlveRia tracking colours in the webcam stand-in's frames: small images made here.</summary>
+    [Collection("windows")]
     public class AlveRiaTests : IDisposable
     {
         static readonly Color Orange = Color.FromArgb(255, 100, 0), NearOrange = Color.FromArgb(255, 200, 0), Blue = Color.FromArgb(0, 0, 255);
@@ -35,16 +36,16 @@ namespace Tests
         }
 
         [Fact]
-        public void TelreNiaVisionDataCarriesTheBallAndTheFieldMeasures()
+        public void RefereeGetsTheBallAndFieldMeasuresAsItsTelreNiaVisionPartner()
         {
             Frame(new Rectangle(10, 20, 5, 5), Orange);
-            using (NodeSession node = Start(OrangeChannels, "0.99", 20))
+            using (NodeSession node = Start(OrangeChannels, "0.99", 20, "<Service Contract=\"http://www.hccrobotica.nl/2011/09/selsafen.html\"><Partner Name=\"Vision\" Service=\"/AlveRia\"/></Service>"))
             {
-                node.Send("/AlveRia UpdateFieldMeasures <FieldMeasures><TopLeftX>3</TopLeftX><RightGoalLowerY>44</RightGoalLowerY></FieldMeasures>");
-                string data = Later(node, "notification /AlveRia VisionDataUpdate");
-                Assert.Contains("<TopLeftX>3</TopLeftX>", data);
-                Assert.Contains("<RightGoalLowerY>44</RightGoalLowerY><BallX>12</BallX><BallY>22</BallY>", data);
-                Assert.Contains("<Valid>true</Valid>", data);
+                node.Send("/AlveRia UpdateFieldMeasures <FieldMeasures><TopLeftX>3</TopLeftX><TopLeftY>4</TopLeftY></FieldMeasures>");
+                for (DateTime end = DateTime.Now.AddSeconds(10); !node.Output.Any(l => l.StartsWith("response /LORRALORReferee Subscribe")) && DateTime.Now < end; Thread.Sleep(100))
+                    node.Send("subscribe /LORRALORReferee");
+                string data = node.WaitFor(l => l.StartsWith("notification /LORRALORReferee GameDataUpdate") && l.Contains("<LeftUpper><X>3</X><Y>4</Y></LeftUpper>"));
+                Assert.Contains("<Ball><Ball><X>12</X><Y>22</Y></Ball></Ball>", data);
             }
         }
 
@@ -101,13 +102,13 @@ namespace Tests
             File.Move(next, frame);
         }
 
-        /// <summary>A node running the webcam on frame.png and AlveRia with this ball colour and area threshold.</summary>
-        NodeSession Start(string ballChannels, string similarity, int areaThreshold)
+        /// <summary>A node running the webcam on frame.png and AlveRia with this ball colour and area threshold (and the referee).</summary>
+        NodeSession Start(string ballChannels, string similarity, int areaThreshold, string referee = "")
         {
             File.WriteAllText(Path.Combine(_dir, "AlveRia.Config.xml"), "<AlveRiaState><WebCamPollingIntervalInMs>20</WebCamPollingIntervalInMs><TrackingObjectColorBall>"
                 + Members("Ball", ballChannels, similarity) + "</TrackingObjectColorBall><ColorAreaThreshold>" + areaThreshold + "</ColorAreaThreshold></AlveRiaState>");
             File.WriteAllText(Path.Combine(_dir, "AlveRia.manifest.xml"), "<Manifest><Service Contract=\"http://schemas.microsoft.com/robotics/2006/05/webcamservice.html\">"
-                + "<Partner Name=\"ImageFile\" Service=\"frame.png\"/></Service><Service Contract=\"http://www.weltalor.nl/2011/09/alveria.html\"/></Manifest>");
+                + "<Partner Name=\"ImageFile\" Service=\"frame.png\"/></Service><Service Contract=\"http://www.weltalor.nl/2011/09/alveria.html\"/>" + referee + "</Manifest>");
             return new NodeSession("start " + Path.Combine(_dir, "AlveRia.manifest.xml"), "subscribe /AlveRia");
         }
 

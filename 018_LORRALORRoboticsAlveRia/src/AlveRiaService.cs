@@ -185,12 +185,6 @@ namespace LORRALOR.Robotics.AlveRia
             return result;
         }
 
-        [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
-        public void GetHandler(Get get)
-        {
-            get.ResponsePort.Post(_state);
-        }
-
         [ServiceHandler(ServiceHandlerBehavior.Exclusive)]
         public void SubscribeHandler(Subscribe subscribe)
         {
