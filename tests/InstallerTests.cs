@@ -11,6 +11,7 @@ namespace Tests
     /// <summary>
     /// The installer's jobs: out/DssDeploy.exe run with mono from the command line, and its window.
     /// </summary>
+    [Collection("windows")]
     public class InstallerTests
     {
         // Tests.dll is in tests/bin/, two folders below the root.

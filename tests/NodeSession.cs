@@ -7,6 +7,10 @@ using System.Threading;
 using Host;
 using Microsoft.Dss.Hosting;
 
+// One test at a time: the nodes of a run share the WinForms thread, and Mono has crashed loading
+// classes for several nodes at once.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Tests
 {
     /// <summary>A node in this process, driven through the node program's own commands.</summary>

@@ -22,7 +22,7 @@ namespace Tests
             using (NodeSession node = new NodeSession("start " + Manifest))
             {
                 CameraCalibration form = Window();
-                Assert.Equal(Color.FromArgb(30, 140, 50), Pixel(form, 200, 200));
+                Assert.Equal(Color.FromArgb(30, 140, 50), Pixel(form, 200, 200, Color.FromArgb(30, 140, 50)));
                 string[] buttons = { "btnTL", "btnTR", "btnBL", "btnBR", "btnLGU", "btnLGL", "btnRGU", "btnRGL" };
                 form.Invoke((MethodInvoker)delegate
                 {
@@ -62,7 +62,7 @@ namespace Tests
             using (NodeSession node = new NodeSession("start " + Path.Combine(folder, "PelsaTec.manifest.xml")))
             {
                 CameraCalibration form = Window();
-                Assert.Equal(Color.FromArgb(0, 0, 0), Pixel(form, 5, 5));
+                Assert.Equal(Color.FromArgb(0, 0, 0), Pixel(form, 5, 5, Color.FromArgb(0, 0, 0)));
                 node.Send("subscribe /PelsaTec");
                 Assert.Contains("Valid>false<", node.WaitFor("notification /PelsaTec VisionDataUpdate"));
             }
@@ -82,10 +82,16 @@ namespace Tests
             throw new TimeoutException("no picture in the calibration window");
         }
 
-        static Color Pixel(CameraCalibration form, int x, int y)
+        /// <summary>The picture's pixel, once it is the one expected (a frame may still be on its way).</summary>
+        static Color Pixel(CameraCalibration form, int x, int y, Color expected)
         {
-            Color c = (Color)form.Invoke((Func<Color>)(() => ((Bitmap)Field<PictureBox>(form, "fieldPicture").Image).GetPixel(x, y)));
-            return Color.FromArgb(c.R, c.G, c.B);
+            Color c = Color.Empty;
+            for (int i = 0; i < 100 && c != expected; i++, Thread.Sleep(50))
+            {
+                c = (Color)form.Invoke((Func<Color>)(() => ((Bitmap)Field<PictureBox>(form, "fieldPicture").Image).GetPixel(x, y)));
+                c = Color.FromArgb(c.R, c.G, c.B);
+            }
+            return c;
         }
 
         static T Field<T>(CameraCalibration form, string name)
