@@ -240,12 +240,7 @@ namespace Microsoft.Dss.Hosting
         /// </summary>
         internal void Connect(PortSet source, DsspServiceBase target)
         {
-            for (int i = 0; i < source.Types.Length; i++)
-            {
-                typeof(Node).GetMethod("Attach", BindingFlags.NonPublic | BindingFlags.Static)
-                    .MakeGenericMethod(source.Types[i])
-                    .Invoke(null, new object[] { source.PortArray[i], new Action<object>(op => Forward(op, target)) });
-            }
+            Connect(source, op => Forward(op, target));
         }
 
         static void Attach<T>(Port<T> port, Action<object> deliver)
