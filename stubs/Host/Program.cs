@@ -243,19 +243,8 @@ namespace Host
 
         static void OnAnswer(DsspOperation op, Action<object> answer)
         {
-            PortSet responses = (PortSet)op.GetType().GetProperty("ResponsePort").GetValue(op, null);
             int once = 0;
-            foreach (IPort p in responses.Ports)
-            {
-                typeof(Shell).GetMethod("Listen", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
-                    .MakeGenericMethod(p.GetType().GetGenericArguments()[0])
-                    .Invoke(null, new object[] { p, new Action<object>(x => { if (Interlocked.Exchange(ref once, 1) == 0) answer(x); }) });
-            }
-        }
-
-        static void Listen<T>(Port<T> port, Action<object> answer)
-        {
-            port.Register(new DelegateListener<T>(x => { answer(x); return true; }, false));
+            Node.Connect(op.ResponsePortObject, x => { if (Interlocked.Exchange(ref once, 1) == 0) answer(x); });
         }
 
         /// <summary>Reads a body from XML; elements without a namespace take the body type's own.</summary>

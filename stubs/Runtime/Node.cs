@@ -289,7 +289,7 @@ namespace Microsoft.Dss.Hosting
             return converted;
         }
 
-        static void Connect(IPortSet ports, Action<object> deliver)
+        internal static void Connect(IPortSet ports, Action<object> deliver)
         {
             PortSet set = (PortSet)ports;
             for (int i = 0; i < set.Types.Length; i++)
