@@ -54,22 +54,28 @@ namespace BrataRo.Examples.Client
         {
             foreach (string value in new string[] { "one", "two", "three" })
             {
-                yield return Arbiter.Choice(_stackPort.Push(new stack.PushRequest { Value = value }),
-                    count => LogInfo("pushed " + value + ", count " + count.Count), LogError);
+                stack.PushRequest push = new stack.PushRequest();
+                push.Value = value;
+                yield return Arbiter.Choice(_stackPort.Push(push),
+                    delegate(stack.CountResponse count) { LogInfo("pushed " + value + ", count " + count.Count); }, LogError);
             }
             for (int i = 0; i < 3; i++)
             {
-                yield return Arbiter.Choice(_stackPort.Pop(), popped => LogInfo("popped " + popped.Value), LogError);
+                yield return Arbiter.Choice(_stackPort.Pop(),
+                    delegate(stack.ValueResponse popped) { LogInfo("popped " + popped.Value); }, LogError);
             }
 
             yield return Arbiter.Choice(_loopPort.Subscribe(_loopNotify, typeof(forloop.LoopNotify)),
-                subscribed => LogInfo("subscribed to the loop"), LogError);
-            yield return Arbiter.Choice(_loopPort.StartConcurrentLoop(new forloop.LoopRequest { StartIndex = 1, EndIndex = 3 }),
-                started => { }, LogError);
+                delegate(SubscribeResponseType subscribed) { LogInfo("subscribed to the loop"); }, LogError);
+            forloop.LoopRequest loop = new forloop.LoopRequest();
+            loop.StartIndex = 1;
+            loop.EndIndex = 3;
+            yield return Arbiter.Choice(_loopPort.StartConcurrentLoop(loop),
+                delegate(DefaultReplaceResponseType started) { }, LogError);
             for (int i = 0; i < 3; i++)
             {
                 yield return Arbiter.Receive<forloop.LoopNotify>(false, _loopNotify,
-                    notify => LogInfo("loop index " + notify.Body.Index));
+                    delegate(forloop.LoopNotify notify) { LogInfo("loop index " + notify.Body.Index); });
             }
         }
     }
