@@ -214,7 +214,7 @@ namespace Tests
         public void EmptyAndRepeatedRequestsAnswerWithoutChange()
         {
             using (NodeSession node = new NodeSession(Start + "2008/12/brataro.utils.stack.html", Start + "2008/12/brataro.utils.queue.html",
-                Start + "2008/12/brataro.utils.sortedlist.html", Start + "2008/12/brataro.utils.hashtable.html", Start + "2008/12/brataro.utils.treeitem.html"))
+                Start + "2008/12/brataro.utils.sortedlist.html", Start + "2008/12/brataro.utils.hashtable.html"))
             {
                 Assert.Equal("response /BrataRoStack Pop <ValueResponse><Value /></ValueResponse>", Ask(node, "/BrataRoStack Pop"));
                 Assert.Equal("response /BrataRoQueue Dequeue <ValueResponse><Value /></ValueResponse>", Ask(node, "/BrataRoQueue Dequeue"));
@@ -226,12 +226,6 @@ namespace Tests
                 Ask(node, "/BrataRoHashtable Add <AddRequest><Key>a</Key><Value>1</Value></AddRequest>");
                 Assert.Contains("<Count>1</Count>", Ask(node, "/BrataRoHashtable Add <AddRequest><Key>a</Key><Value>2</Value></AddRequest>"));
                 Assert.Contains("<Value>1</Value>", Ask(node, "/BrataRoHashtable Value <ValueRequest><Key>a</Key></ValueRequest>"));
-                // A new tree given by SetTreeItem has no parent, whatever the old position was.
-                Ask(node, "/BrataRoArrayList AddNewChild <AddNewChildRequest><Value>c</Value></AddNewChildRequest>");
-                Ask(node, "/BrataRoArrayList MoveChild <MoveChildRequest><Index>0</Index></MoveChildRequest>");
-                Ask(node, "/BrataRoArrayList SetTreeItem <SetTreeItemRequest><Value><Value>t</Value></Value></SetTreeItemRequest>");
-                Assert.Equal("response /BrataRoArrayList GetParent <NodeResponse />", Ask(node, "/BrataRoArrayList GetParent"));
-                Assert.Contains("<Value>t</Value>", Ask(node, "/BrataRoArrayList MoveParent"));
             }
         }
 

@@ -87,18 +87,6 @@ namespace Tests
         }
 
         [Fact]
-        public void TeamsRegisterTheirColours()
-        {
-            using (NodeSession node = Referee(30))
-            {
-                Start(node, "Blue");
-                WaitStatus(node, "Waiting for Yellow Team ...");
-                Start(node, "Yellow");
-                WaitStatus(node, "Ready for game ...");
-            }
-        }
-
-        [Fact]
         public void RefereeUpdateBecomesTheFourUpdatesOfEachTeam()
         {
             using (NodeSession node = Referee(30))

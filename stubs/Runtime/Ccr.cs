@@ -19,10 +19,8 @@ namespace Microsoft.Ccr.Core
 
     public interface IPortSet : IPort
     {
-        ICollection<IPort> Ports { get; }
     }
 
-    public delegate void Handler();
     public delegate void Handler<T>(T parameter);
     public delegate IEnumerator<ITask> IteratorHandler();
     public delegate IEnumerator<ITask> IteratorHandler<T>(T parameter);
@@ -72,11 +70,6 @@ namespace Microsoft.Ccr.Core
             Post((T)item);
         }
 
-        public int ItemCount
-        {
-            get { lock (_sync) return _items.Count; }
-        }
-
         bool Deliver(T item)
         {
             for (int i = 0; i < _listeners.Count; i++)
@@ -115,11 +108,6 @@ namespace Microsoft.Ccr.Core
                 }
                 _listeners.Add(listener);
             }
-        }
-
-        internal void Unregister(PortListener<T> listener)
-        {
-            lock (_sync) _listeners.Remove(listener);
         }
     }
 
@@ -168,8 +156,6 @@ namespace Microsoft.Ccr.Core
     /// <summary>What Arbiter.Receive gives: a handler waiting on one port.</summary>
     public abstract class ReceiverTask : ITask
     {
-        internal bool Persist;
-
         /// <summary>Each message goes through run, which gets the work and tells when it is done.</summary>
         internal abstract void ActivatePersistent(Action<Action<Action>> run);
 
@@ -205,9 +191,8 @@ namespace Microsoft.Ccr.Core
         readonly Port<T> _port;
         readonly Handler<T> _handler;
 
-        internal Receiver(bool persist, Port<T> port, Handler<T> handler)
+        internal Receiver(Port<T> port, Handler<T> handler)
         {
-            Persist = persist;
             _port = port;
             _handler = handler;
         }
@@ -258,14 +243,16 @@ namespace Microsoft.Ccr.Core
 
     public static class Arbiter
     {
+        /// <summary>The handler on the port; where the receiver is activated decides how often it runs
+        /// (an interleave for every message, a yield or a choice for one), so persist is not kept.</summary>
         public static Receiver<T> Receive<T>(bool persist, Port<T> port, Handler<T> handler)
         {
-            return new Receiver<T>(persist, port, handler);
+            return new Receiver<T>(port, handler);
         }
 
         public static Choice Choice<T0, T1>(PortSet<T0, T1> resultPort, Handler<T0> handler0, Handler<T1> handler1)
         {
-            return new Choice(new Receiver<T0>(false, resultPort, handler0), new Receiver<T1>(false, resultPort, handler1));
+            return new Choice(new Receiver<T0>(resultPort, handler0), new Receiver<T1>(resultPort, handler1));
         }
 
         /// <summary>Runs an iterator: each yielded receiver or choice resumes it once it has run.</summary>
@@ -369,11 +356,6 @@ namespace Microsoft.Ccr.Core
                 return;
             foreach (ReceiverTask r in receivers)
                 r.ActivatePersistent(work => Enqueue(kind, work));
-        }
-
-        internal bool TornDown
-        {
-            get { lock (_sync) return _tornDown; }
         }
 
         /// <summary>Queues work that calls its argument when it is finished.</summary>

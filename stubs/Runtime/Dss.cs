@@ -35,27 +35,16 @@ namespace Microsoft.Dss.Core
         object Deserialize(BinaryReader reader);
     }
 
+    /// <summary>An operations port of a contract, as a proxy names it; nothing reads it back, so none of it is kept.</summary>
     public class DssOperationsPortMetadata
     {
-        public readonly IPortSet OperationsPort;
-        public readonly string Contract;
-
-        public DssOperationsPortMetadata(IPortSet operationsPort, string contract, string name, string description)
-        {
-            OperationsPort = operationsPort;
-            Contract = contract;
-        }
+        public DssOperationsPortMetadata(IPortSet operationsPort, string contract, string name, string description) { }
     }
 
-    /// <summary>A proxy's port that holds the operations ports of a contract and its alternates.</summary>
+    /// <summary>A proxy's port over the operations ports of a contract and its alternates; nothing reads them back, so Initialize keeps none.</summary>
     public class DssCombinedOperationsPort
     {
-        internal DssOperationsPortMetadata[] Metadata = new DssOperationsPortMetadata[0];
-
-        protected void Initialize(params DssOperationsPortMetadata[] metadata)
-        {
-            Metadata = metadata;
-        }
+        protected void Initialize(params DssOperationsPortMetadata[] metadata) { }
     }
 
     public static class LayoutPaths
@@ -217,7 +206,6 @@ namespace Microsoft.Dss.Core.DsspHttp
         [XmlIgnore]
         public object State;
 
-        public HttpResponseType() { }
         public HttpResponseType(object state) { State = state; }
     }
 
@@ -323,14 +311,12 @@ namespace Microsoft.Dss.ServiceModel.Dssp
     {
         public DsspDefaultLookup() { }
         public DsspDefaultLookup(LookupRequestType body) : base(body) { }
-        public DsspDefaultLookup(LookupRequestType body, PortSet<LookupResponse, Fault> responsePort) : base(body, responsePort) { }
     }
 
     public class DsspDefaultDrop : DsspOperation<DropRequestType, PortSet<DefaultDropResponseType, Fault>>
     {
         public DsspDefaultDrop() { }
         public DsspDefaultDrop(DropRequestType body) : base(body) { }
-        public DsspDefaultDrop(DropRequestType body, PortSet<DefaultDropResponseType, Fault> responsePort) : base(body, responsePort) { }
     }
 
     public class LookupRequestType { }
@@ -358,9 +344,6 @@ namespace Microsoft.Dss.ServiceModel.Dssp
 
     public class CreateResponse
     {
-        public string Service;
-        public CreateResponse() { }
-        public CreateResponse(string service) { Service = service; }
     }
 
     public class SubscribeResponseType

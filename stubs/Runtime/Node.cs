@@ -23,15 +23,11 @@ namespace Microsoft.Dss.Hosting
 {
     public class Node
     {
-        /// <summary>The node that a ConstructorPort made with new starts its services on.</summary>
-        public static Node Current;
-
         readonly Dictionary<string, DsspServiceBase> _services = new Dictionary<string, DsspServiceBase>();
         readonly object _writeSync = new object();
 
         public readonly int Port;
         public string BaseDirectory = Directory.GetCurrentDirectory();
-        public TextWriter Output = Console.Out;
         public TextWriter Log = Console.Error;
 
         /// <summary>What DropProcess does once every service is dropped; Host.exe ends the process.</summary>
@@ -40,7 +36,6 @@ namespace Microsoft.Dss.Hosting
         public Node(int port)
         {
             Port = port;
-            Current = this;
             StartService(new ServiceInfoType(Microsoft.Dss.Services.Directory.DirectoryService.Identifier), null, BaseDirectory);
         }
 
@@ -103,8 +98,6 @@ namespace Microsoft.Dss.Hosting
             DsspServiceBase s;
             lock (_services) return _services.TryGetValue(address, out s) ? s : null;
         }
-
-        public static string AddressOf(DsspServiceBase service) { return service.Address; }
 
         public static PortSet MainPortOf(DsspServiceBase service) { return service.MainPort; }
 

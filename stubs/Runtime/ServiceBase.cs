@@ -62,11 +62,6 @@ namespace Microsoft.Dss.ServiceModel.DsspServiceBase
             get { return _controlPanel; }
         }
 
-        public Microsoft.Dss.Services.Constructor.ConstructorPort ConstructorPort
-        {
-            get { return new Microsoft.Dss.Services.Constructor.ConstructorPort(); }
-        }
-
         internal FieldInfo MainPortField
         {
             get { return Fields().First(f => f.IsDefined(typeof(ServicePortAttribute), false)); }

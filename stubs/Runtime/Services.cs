@@ -1,6 +1,6 @@
 // Stand-in for the runtime's system services the project names (Microsoft.Dss.Services.*): the
-// subscription manager, the constructor, the directory, the control panel's DropProcess and the
-// binary serialization helper of the generated proxies.
+// subscription manager, the constructor's port and Create operation, the directory, the control
+// panel's DropProcess and the binary serialization helper of the generated proxies.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -68,34 +68,12 @@ namespace Microsoft.Dss.Services.Constructor
 
     public class Create : DsspOperation<ServiceInfoType, DsspResponsePort<CreateResponse>>
     {
-        public Create() { }
-        public Create(ServiceInfoType body) : base(body) { }
         public Create(ServiceInfoType body, DsspResponsePort<CreateResponse> responsePort) : base(body, responsePort) { }
     }
 
-    /// <summary>Starts the service a Create names, on the node, and answers with its address.</summary>
+    /// <summary>The constructor service's port, as the proxies' CreateService methods take it; the project makes none, so nothing here serves it.</summary>
     public class ConstructorPort : Port<Create>
     {
-        public ConstructorPort()
-        {
-            Register(new DelegateListener<Create>(create =>
-            {
-                System.Threading.ThreadPool.QueueUserWorkItem(_ =>
-                {
-                    try
-                    {
-                        Node node = Node.Current;
-                        Microsoft.Dss.ServiceModel.DsspServiceBase.DsspServiceBase service = node.StartService(create.Body, null, node.BaseDirectory);
-                        create.ResponsePort.Post(new CreateResponse(service.ServiceInfo.Service));
-                    }
-                    catch (Exception e)
-                    {
-                        create.ResponsePort.Post(new Fault(e.Message));
-                    }
-                });
-                return true;
-            }, true));
-        }
     }
 }
 
@@ -111,7 +89,6 @@ namespace Microsoft.Dss.Services.Directory
     public class Get : Get<GetRequestType, PortSet<GetResponseType, Fault>>
     {
         public Get() { }
-        public Get(GetRequestType body) : base(body) { }
     }
 
     public class DirectoryPort : PortSet<DsspDefaultLookup, DsspDefaultDrop, Get>
