@@ -84,6 +84,7 @@ namespace Microsoft.Ccr.Core
         public void Post(T6 item) { P<T6>(6).Post(item); }
         public void Post(T7 item) { P<T7>(7).Post(item); }
         public void Post(T8 item) { P<T8>(8).Post(item); }
+        public static implicit operator Port<T5>(PortSet<T0, T1, T2, T3, T4, T5, T6, T7, T8> portSet) { return portSet.P<T5>(5); }
         public static implicit operator Port<T6>(PortSet<T0, T1, T2, T3, T4, T5, T6, T7, T8> portSet) { return portSet.P<T6>(6); }
     }
 
