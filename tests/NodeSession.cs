@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Threading;
+using System.Windows.Forms;
 using Host;
 using Microsoft.Dss.Hosting;
 
@@ -69,6 +70,25 @@ namespace Tests
                 Thread.Sleep(20);
             }
             throw new TimeoutException("no " + what + " in:\n" + string.Join("\n", Output));
+        }
+
+        /// <summary>A new folder with a copy of manifests/, the teams pointed at this node's port.</summary>
+        public string CopyManifests()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(dir);
+            foreach (string f in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../manifests")))
+                File.Copy(f, Path.Combine(dir, Path.GetFileName(f)));
+            foreach (string f in Directory.GetFiles(dir, "Team*.Config.xml"))
+                File.WriteAllText(f, File.ReadAllText(f).Replace("<Port>50000</Port>", "<Port>" + Node.Port + "</Port>"));
+            return dir;
+        }
+
+        /// <summary>Closes the RefereeBox and calibration windows, so later tests find only their own.</summary>
+        public static void CloseGameWindows()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.IsHandleCreated && (f.Name == "RefereeBox" || f.Name == "CameraCalibration")).ToArray())
+                f.Invoke((MethodInvoker)f.Close);
         }
 
         public void Dispose()

@@ -18,24 +18,17 @@ namespace Tests
         /// <summary>The manifests copied to a new folder, the teams pointed at this node, halves of the given minutes.</summary>
         NodeSession Referee(int halfMinutes)
         {
-            _dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-            Directory.CreateDirectory(_dir);
-            foreach (string f in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../manifests")))
-                File.Copy(f, Path.Combine(_dir, Path.GetFileName(f)));
             NodeSession node = new NodeSession();
-            foreach (string f in Directory.GetFiles(_dir, "Team*.Config.xml"))
-                File.WriteAllText(f, File.ReadAllText(f).Replace("<Port>50000</Port>", "<Port>" + node.Node.Port + "</Port>"));
+            _dir = node.CopyManifests();
             File.WriteAllText(Path.Combine(_dir, "SelsaFen.Config.xml"), string.Format("<SelsaFenState><Configuration><FirstHalfTime>{0}</FirstHalfTime><HalfTime>{0}</HalfTime><SecondHalfTime>{0}</SecondHalfTime><TimeoutLimit>10</TimeoutLimit></Configuration></SelsaFenState>", halfMinutes));
             node.Send("start " + Path.Combine(_dir, "Referee.manifest.xml"));
             WaitStatus(node, "Waiting for Teams ...");
             return node;
         }
 
-        /// <summary>Closes the RefereeBox and calibration windows, so later tests find only their own.</summary>
         public void Dispose()
         {
-            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.IsHandleCreated && (f.Name == "RefereeBox" || f.Name == "CameraCalibration")).ToArray())
-                f.Invoke((MethodInvoker)f.Close);
+            NodeSession.CloseGameWindows();
         }
 
         void Start(NodeSession node, string team)

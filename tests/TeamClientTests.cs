@@ -4,7 +4,6 @@ using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Threading;
-using System.Windows.Forms;
 using Xunit;
 
 namespace Tests
@@ -13,35 +12,31 @@ namespace Tests
     [Collection("windows")]
     public class TeamClientTests : IDisposable
     {
-        readonly string _dir = Path.Combine(Path.GetTempPath(), "teamclient-" + Guid.NewGuid().ToString("N"));
+        string _dir;
 
         public void Dispose()
         {
-            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.IsHandleCreated && (f.Name == "RefereeBox" || f.Name == "CameraCalibration")).ToArray())
-                f.Invoke((MethodInvoker)f.Close);
+            NodeSession.CloseGameWindows();
             Directory.Delete(_dir, true);
         }
 
         [Fact]
         public void BallInThePictureReachesTheClientThroughWelraRaAndAlveRia()
         {
-            Directory.CreateDirectory(_dir);
-            foreach (string f in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../manifests")))
-                File.Copy(f, Path.Combine(_dir, Path.GetFileName(f)));
-            // a grey field with an orange ball of 21x21 pixels around (310, 110)
-            using (Bitmap image = new Bitmap(640, 480))
-            {
-                using (Graphics g = Graphics.FromImage(image))
-                {
-                    g.Clear(Color.Gray);
-                    using (Brush orange = new SolidBrush(Color.FromArgb(255, 100, 0)))
-                        g.FillRectangle(orange, 300, 100, 21, 21);
-                }
-                image.Save(Path.Combine(_dir, "field-ball.png"), ImageFormat.Png);
-            }
             using (NodeSession node = new NodeSession())
             {
-                File.WriteAllText(Path.Combine(_dir, "TeamBlue.Config.xml"), File.ReadAllText(Path.Combine(_dir, "TeamBlue.Config.xml")).Replace("<Port>50000</Port>", "<Port>" + node.Node.Port + "</Port>"));
+                _dir = node.CopyManifests();
+                // a grey field with an orange ball of 21x21 pixels around (310, 110)
+                using (Bitmap image = new Bitmap(640, 480))
+                {
+                    using (Graphics g = Graphics.FromImage(image))
+                    {
+                        g.Clear(Color.Gray);
+                        using (Brush orange = new SolidBrush(Color.FromArgb(255, 100, 0)))
+                            g.FillRectangle(orange, 300, 100, 21, 21);
+                    }
+                    image.Save(Path.Combine(_dir, "field-ball.png"), ImageFormat.Png);
+                }
                 node.Send("start " + Path.Combine(_dir, "Referee.AlveRia.manifest.xml"));
                 Assert.True(SpinWait.SpinUntil(() => { node.Send("/LORRALORReferee Get"); return node.Output.Any(l => l.Contains("<GameState>WaitingForPlayers</GameState>")); }, 10000));
                 node.Send("start " + Path.Combine(_dir, "TeamBlue.manifest.xml"));

@@ -7,7 +7,6 @@ using Microsoft.Ccr.Core;
 using Microsoft.Dss.Core.Attributes;
 using Microsoft.Dss.ServiceModel.Dssp;
 using Microsoft.Dss.ServiceModel.DsspServiceBase;
-using W3C.Soap;
 using welrara = LORRALOR.Robotics.WelraRa.Proxy;
 using alveria = LORRALOR.Robotics.AlveRia.Proxy;
 using pelsatec = LORRALOR.Robotics.PelsaTec.Proxy;
