@@ -306,12 +306,9 @@ namespace Microsoft.Dss.Hosting
                     Type other = set.Types.FirstOrDefault(t => t.Name == item.GetType().Name);
                     if (other == null)
                         return; // a notification the subscriber's contract has no operation for
-                    if (other != null)
-                    {
-                        DsspOperation converted = (DsspOperation)Activator.CreateInstance(other);
-                        converted.BodyObject = TransformBase.Convert(operation.BodyObject);
-                        item = converted;
-                    }
+                    DsspOperation converted = (DsspOperation)Activator.CreateInstance(other);
+                    converted.BodyObject = TransformBase.Convert(operation.BodyObject);
+                    item = converted;
                 }
                 _target.PostUnknownType(item);
             }
