@@ -1,6 +1,8 @@
-// Example client of the BrataRo.Utils services. It takes a Stack and a ForLoopHelper as partners
-// through their proxy ports (016); the node hands each operation on to the service in the
-// service's own types and brings the answer back, converted by the transforms (017).
+// Example client of the BrataRo.Utils services. It takes a Stack as a partner and creates a
+// ForLoopHelper through the constructor's port, and uses both through their proxy ports (016);
+// the node hands each operation on to the service in the service's own types and brings the
+// answer back, converted by the transforms (017).
+using System;
 using System.Collections.Generic;
 using Microsoft.Ccr.Core;
 using Microsoft.Dss.Core.Attributes;
@@ -29,8 +31,8 @@ namespace BrataRo.Examples.Client
         [Partner("Stack", Contract = stack.Contract.Identifier, CreationPolicy = PartnerCreationPolicy.UseExistingOrCreate)]
         private stack.StackOperations _stackPort = new stack.StackOperations();
 
-        [Partner("ForLoop", Contract = forloop.Contract.Identifier, CreationPolicy = PartnerCreationPolicy.UseExistingOrCreate)]
-        private forloop.ForLoopHelperOperations _loopPort = new forloop.ForLoopHelperOperations();
+        // The loop the client creates, reached at the address the constructor answers.
+        private forloop.ForLoopHelperOperations _loopPort;
 
         // The loop's notifications arrive here, in the proxy's types.
         private forloop.ForLoopHelperOperations _loopNotify = new forloop.ForLoopHelperOperations();
@@ -47,8 +49,8 @@ namespace BrataRo.Examples.Client
         }
 
         /// <summary>
-        /// Pushes three values and pops them back (last in, first out), then subscribes to the
-        /// loop and runs it from 1 to 3, logging each index it notifies.
+        /// Pushes three values and pops them back (last in, first out), then creates the loop,
+        /// subscribes to it and runs it from 1 to 3, logging each index it notifies.
         /// </summary>
         IEnumerator<ITask> Run()
         {
@@ -65,6 +67,8 @@ namespace BrataRo.Examples.Client
                     delegate(stack.ValueResponse popped) { LogInfo("popped " + popped.Value); }, LogError);
             }
 
+            yield return Arbiter.Choice(forloop.Contract.CreateService(ConstructorPort),
+                delegate(CreateResponse created) { _loopPort = ServiceForwarder<forloop.ForLoopHelperOperations>(new Uri(created.Service)); }, LogError);
             yield return Arbiter.Choice(_loopPort.Subscribe(_loopNotify, typeof(forloop.LoopNotify)),
                 delegate(SubscribeResponseType subscribed) { LogInfo("subscribed to the loop"); }, LogError);
             forloop.LoopRequest loop = new forloop.LoopRequest();

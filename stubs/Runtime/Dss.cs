@@ -344,6 +344,7 @@ namespace Microsoft.Dss.ServiceModel.Dssp
 
     public class CreateResponse
     {
+        public string Service;
     }
 
     public class SubscribeResponseType

@@ -1,7 +1,8 @@
 // Stand-in for the runtime's service node: finds service classes by contract in the loaded
-// assemblies, constructs them with their initial state and partners, keeps the running services
-// by address, and forwards operations between ports of proxy and service types through the
-// registered transforms. Host.exe drives it from the command line.
+// assemblies, constructs them with their initial state and partners (also for a Create on its
+// constructor's port), keeps the running services by address, and forwards operations between
+// ports of proxy and service types through the registered transforms. Host.exe drives it from the
+// command line.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -30,12 +31,21 @@ namespace Microsoft.Dss.Hosting
         public string BaseDirectory = Directory.GetCurrentDirectory();
         public TextWriter Log = Console.Error;
 
+        /// <summary>The constructor's port: a Create starts the service it names and answers with its address.</summary>
+        internal readonly Microsoft.Dss.Services.Constructor.ConstructorPort Constructor = new Microsoft.Dss.Services.Constructor.ConstructorPort();
+
         /// <summary>What DropProcess does once every service is dropped; Host.exe ends the process.</summary>
         public Action Exit = () => { };
 
         public Node(int port)
         {
             Port = port;
+            Attach(Constructor, op => ThreadPool.QueueUserWorkItem(_ =>
+            {
+                Microsoft.Dss.Services.Constructor.Create create = (Microsoft.Dss.Services.Constructor.Create)op;
+                try { create.ResponsePort.Post(new CreateResponse { Service = StartService(create.Body, null, BaseDirectory).ServiceInfo.Service }); }
+                catch (Exception e) { create.ResponsePort.Post(new Fault(e.Message)); }
+            }));
             StartService(new ServiceInfoType(Microsoft.Dss.Services.Directory.DirectoryService.Identifier), null, BaseDirectory);
         }
 

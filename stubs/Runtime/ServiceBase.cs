@@ -62,6 +62,11 @@ namespace Microsoft.Dss.ServiceModel.DsspServiceBase
             get { return _controlPanel; }
         }
 
+        public Microsoft.Dss.Services.Constructor.ConstructorPort ConstructorPort
+        {
+            get { return Node.Constructor; }
+        }
+
         internal FieldInfo MainPortField
         {
             get { return Fields().First(f => f.IsDefined(typeof(ServicePortAttribute), false)); }

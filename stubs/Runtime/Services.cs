@@ -71,7 +71,7 @@ namespace Microsoft.Dss.Services.Constructor
         public Create(ServiceInfoType body, DsspResponsePort<CreateResponse> responsePort) : base(body, responsePort) { }
     }
 
-    /// <summary>The constructor service's port, as the proxies' CreateService methods take it; the project makes none, so nothing here serves it.</summary>
+    /// <summary>The constructor service's port, as the proxies' CreateService methods take it; the node serves it.</summary>
     public class ConstructorPort : Port<Create>
     {
     }
