@@ -441,7 +441,9 @@ namespace Microsoft.Dss.Tools.DssDeploy
                     catch (Exception)
                     {
                         // A resource that fails to decompress is copied as raw bytes from the
-                        // start; output already written is not truncated first.
+                        // start; output already written is truncated first.
+                        output.Position = 0;
+                        output.SetLength(0);
                         input.Position = 0;
                         do
                         {
