@@ -235,6 +235,7 @@ namespace LORRALOR.Robotics.SelsaFen
                     btnKickoffBlue.Enabled = false;
                     btnKickoffYellow.Enabled = false;
                     GameTime = new DateTime(0);
+                    KickoffTimer.Enabled = false;
                     lblGameStatus.Text = "Half time ...";
                     break;
 
@@ -250,6 +251,7 @@ namespace LORRALOR.Robotics.SelsaFen
                     btnKickoffYellow.Enabled = false;
                     GameTime = new DateTime(0);
 
+                    KickoffTimer.Enabled = false;
                     lblGameStatus.Text = "Game Ended ...";
                     str[0] = "false";
                     str[1] = "false";
