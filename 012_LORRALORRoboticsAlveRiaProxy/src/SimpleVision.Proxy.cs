@@ -975,8 +975,7 @@ namespace LORRALOR.Robotics.AlveRia.Proxy {
         /// <returns>A deep copy of PointType</returns>
         public object Clone()
         {
-            PointType retVal = new PointType();
-            ((IDssSerializable)retVal).CopyTo(retVal);
+            PointType retVal = this;
             return retVal;
         }
 
@@ -1015,8 +1014,7 @@ namespace LORRALOR.Robotics.AlveRia.Proxy {
         /// <returns>A deep copy of RectangleType</returns>
         public object Clone()
         {
-            RectangleType retVal = new RectangleType();
-            ((IDssSerializable)retVal).CopyTo(retVal);
+            RectangleType retVal = this;
             return retVal;
         }
 
@@ -1056,8 +1054,7 @@ namespace LORRALOR.Robotics.AlveRia.Proxy {
         /// <returns>A deep copy of BotTracksType</returns>
         public object Clone()
         {
-            BotTracksType retVal = new BotTracksType();
-            ((IDssSerializable)retVal).CopyTo (retVal);
+            BotTracksType retVal = this;
             return retVal;
         }
 
