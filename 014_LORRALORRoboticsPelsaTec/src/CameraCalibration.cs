@@ -114,7 +114,10 @@ namespace LORRALOR.Robotics.PelsaTec
         {
             // At 24 bits, a 640 pixel row is 1920 bytes, a multiple of 4, so there is no row
             // padding and the raw frame copies straight in: 640 x 480 x 3 = 921,600 bytes.
+            Image previousImage = fieldPicture.Image;
             fieldPicture.Image = new Bitmap(640, 480, PixelFormat.Format24bppRgb);
+            if (previousImage != null)
+                previousImage.Dispose();
             Bitmap bitmap = (Bitmap)fieldPicture.Image;
             BitmapData bitmapData = bitmap.LockBits(new Rectangle(0, 0, bitmap.Width, bitmap.Height),
                                                 ImageLockMode.ReadWrite, bitmap.PixelFormat);
@@ -182,7 +185,10 @@ namespace LORRALOR.Robotics.PelsaTec
             g.DrawString("Use the webbrowser to correct the webcam image format to (640:480).",
                     serifFont, yellowBrush, new PointF(10f, 240f + 14f));
 
+            Image previousImage = fieldPicture.Image;
             fieldPicture.Image = bmp;
+            if (previousImage != null)
+                previousImage.Dispose();
             fieldPicture.Invalidate();
         }
     }
