@@ -27,8 +27,9 @@ namespace BrataRo.Utils.ConsoleDialog {
             // Modifier bits are masked off, so Shift+Up is still treated as Up.
             Keys kc = ((Keys) ((int) m.WParam)) & Keys.KeyCode;
             // Line and page navigation and Home/End are always swallowed, so the caret cannot
-            // leave the input position.
-            if (kc == Keys.Down || kc == Keys.Up || kc == Keys.Next || kc == Keys.Prior || kc == Keys.Home || kc == Keys.End) {
+            // leave the input position. A character message (0x0102, WM_CHAR) is typed text, whose
+            // code may equal one of these keys', and goes on.
+            if (m.Msg != 0x0102 && (kc == Keys.Down || kc == Keys.Up || kc == Keys.Next || kc == Keys.Prior || kc == Keys.Home || kc == Keys.End)) {
                 return true;
             }
             else {
