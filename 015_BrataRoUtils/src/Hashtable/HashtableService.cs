@@ -65,7 +65,7 @@ namespace BrataRo.Utils.Hashtable
             yield break;
         }
 
-        [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
+        [ServiceHandler(ServiceHandlerBehavior.Exclusive)]
         public virtual IEnumerator<ITask> AddHandler(Add submit)
         {
             // An empty key, a null value or a key already present leaves the table unchanged, and
@@ -83,7 +83,7 @@ namespace BrataRo.Utils.Hashtable
             yield break;
         }
 
-        [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
+        [ServiceHandler(ServiceHandlerBehavior.Exclusive)]
         public virtual IEnumerator<ITask> RemoveHandler(Remove submit)
         {
             if (!string.IsNullOrEmpty(submit.Body.Key))
