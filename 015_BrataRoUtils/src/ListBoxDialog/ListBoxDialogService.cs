@@ -262,7 +262,7 @@ namespace BrataRo.Utils.ListBoxDialog
 			// only logged and the response carries the state's default text.
 			ListBoxDialogState state = new ListBoxDialogState();
 			
-			WinFormsServicePort.FormInvoke(delegate
+			yield return (Choice)WinFormsServicePort.FormInvoke(delegate
             {
                 try
                 {
@@ -287,7 +287,7 @@ namespace BrataRo.Utils.ListBoxDialog
 			// As in GetItem, a failure is logged and the state goes back with its default text.
 			ListBoxDialogState state = new ListBoxDialogState();
 			
-			WinFormsServicePort.FormInvoke(delegate
+			yield return (Choice)WinFormsServicePort.FormInvoke(delegate
             {
                 try
                 {
@@ -311,7 +311,7 @@ namespace BrataRo.Utils.ListBoxDialog
 			// State starts as null. If reading the list throws, null is the response body.
 			ListBoxListState state = null;
 			
-			WinFormsServicePort.FormInvoke(delegate
+			yield return (Choice)WinFormsServicePort.FormInvoke(delegate
             {
                 try
                 {
@@ -336,7 +336,7 @@ namespace BrataRo.Utils.ListBoxDialog
 			// ListBoxIndexState.
 			ListBoxIndexState state = new ListBoxIndexState();
 			
-			WinFormsServicePort.FormInvoke(delegate
+			yield return (Choice)WinFormsServicePort.FormInvoke(delegate
             {
                 try
                 {
