@@ -68,10 +68,10 @@ namespace BrataRo.Utils.NameValueCollection
         }
 
         /// <summary>
-        /// Add and Remove are concurrent although they write to the collection. They can overlap
-        /// each other and the reads.
+        /// Add and Remove are exclusive because they write to the collection. They never overlap
+        /// each other or the reads.
         /// </summary>
-        [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
+        [ServiceHandler(ServiceHandlerBehavior.Exclusive)]
         public virtual IEnumerator<ITask> AddHandler(Add submit)
         {
             // An empty or null key, or a null value, is skipped. The current count is still
@@ -88,7 +88,7 @@ namespace BrataRo.Utils.NameValueCollection
             yield break;
         }
 
-        [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
+        [ServiceHandler(ServiceHandlerBehavior.Exclusive)]
         public virtual IEnumerator<ITask> RemoveHandler(Remove submit)
         {
             if (!string.IsNullOrEmpty(submit.Body.Key))
