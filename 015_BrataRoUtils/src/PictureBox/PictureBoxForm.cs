@@ -29,7 +29,16 @@ namespace BrataRo.Utils.PictureBox
                                           new Rectangle(0, 0, width, height),
                                           System.Drawing.Imaging.ImageLockMode.WriteOnly,
                                           System.Drawing.Imaging.PixelFormat.Format24bppRgb);
-                System.Runtime.InteropServices.Marshal.Copy(bytes, 0, bmpData.Scan0, bytes.Length);
+                int rowBytes = width * 3;
+                for (int y = 0; y < height; y++)
+                {
+                    int offset = y * rowBytes;
+                    if (offset >= bytes.Length)
+                        break;
+                    int count = System.Math.Min(rowBytes, bytes.Length - offset);
+                    System.Runtime.InteropServices.Marshal.Copy(bytes, offset,
+                        new System.IntPtr(bmpData.Scan0.ToInt64() + (long)y * bmpData.Stride), count);
+                }
                 bmp.UnlockBits(bmpData);
 
                 pictureBox1.SizeMode = PictureBoxSizeMode.StretchImage;
