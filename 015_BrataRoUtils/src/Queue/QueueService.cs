@@ -70,7 +70,7 @@ namespace BrataRo.Utils.Queue
         /// Adds item to end of queue.
         /// </summary>
         /// <param name="submit">The submit.</param>
-        [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
+        [ServiceHandler(ServiceHandlerBehavior.Exclusive)]
         public virtual IEnumerator<ITask> EnqueueHandler(
             Enqueue submit)
         {            
@@ -89,7 +89,7 @@ namespace BrataRo.Utils.Queue
         /// Removes item from and returns it.
         /// </summary>
         /// <param name="submit">The submit.</param>
-        [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
+        [ServiceHandler(ServiceHandlerBehavior.Exclusive)]
         public virtual IEnumerator<ITask> DequeueHandler(
             Dequeue submit)
         {
