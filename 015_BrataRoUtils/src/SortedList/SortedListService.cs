@@ -62,7 +62,7 @@ namespace BrataRo.Utils.SortedList
             yield break;
         }
 		
-		[ServiceHandler(ServiceHandlerBehavior.Concurrent)]
+		[ServiceHandler(ServiceHandlerBehavior.Exclusive)]
 		public virtual IEnumerator<ITask> AddHandler(Add submit)
 		{
 			// Entries need a non-empty key and a non-null value. A key that is already present is
@@ -82,7 +82,7 @@ namespace BrataRo.Utils.SortedList
 			yield break;
 		}
 		
-		[ServiceHandler(ServiceHandlerBehavior.Concurrent)]
+		[ServiceHandler(ServiceHandlerBehavior.Exclusive)]
 		public virtual IEnumerator<ITask> RemoveHandler(Remove submit)
 		{
 			if (!string.IsNullOrEmpty(submit.Body.Key))
@@ -97,7 +97,7 @@ namespace BrataRo.Utils.SortedList
 			yield break;
 		}
 		
-		[ServiceHandler(ServiceHandlerBehavior.Concurrent)]
+		[ServiceHandler(ServiceHandlerBehavior.Exclusive)]
 		public virtual IEnumerator<ITask> RemoveAtHandler(RemoveAt submit)
 		{
 			// An index outside 0 to Count - 1 is ignored rather than raising, and the count is
