@@ -100,7 +100,7 @@ namespace BrataRo.Utils.Stack
         /// </summary>
         /// <param name="submit"></param>
         /// <returns></returns>
-        [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
+        [ServiceHandler(ServiceHandlerBehavior.Exclusive)]
         public virtual IEnumerator<ITask> PushHandler(Push submit)
         {
             // A null or empty value is not pushed. The reply still reports the current count,
@@ -122,7 +122,7 @@ namespace BrataRo.Utils.Stack
         /// </summary>
         /// <param name="submit"></param>
         /// <returns></returns>
-        [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
+        [ServiceHandler(ServiceHandlerBehavior.Exclusive)]
         public virtual IEnumerator<ITask> PopHandler(Pop submit)
         {
             ValueResponse result = new ValueResponse();
