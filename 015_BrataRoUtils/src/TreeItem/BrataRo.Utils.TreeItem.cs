@@ -119,7 +119,7 @@ namespace BrataRo.Utils.TreeItem
             yield break;
         }
 
-        [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
+        [ServiceHandler(ServiceHandlerBehavior.Exclusive)]
         public virtual IEnumerator<ITask> AddNewChildHandler(AddNewChild submit)
         {
             if(!string.IsNullOrEmpty(submit.Body.Value))
@@ -136,7 +136,7 @@ namespace BrataRo.Utils.TreeItem
             yield break;
         }
 
-        [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
+        [ServiceHandler(ServiceHandlerBehavior.Exclusive)]
         public virtual IEnumerator<ITask> SetTreeItemHandler(SetTreeItem submit)
         {
             if (submit.Body.Value != null)
@@ -162,7 +162,7 @@ namespace BrataRo.Utils.TreeItem
             yield break;
         }
 
-        [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
+        [ServiceHandler(ServiceHandlerBehavior.Exclusive)]
         public virtual IEnumerator<ITask> AddChildHandler(AddChild submit)
         {
             if (submit.Body.Child != null)
@@ -177,7 +177,7 @@ namespace BrataRo.Utils.TreeItem
             yield break;
         }
 
-        [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
+        [ServiceHandler(ServiceHandlerBehavior.Exclusive)]
         public virtual IEnumerator<ITask> MoveChildHandler(MoveChild submit)
         {
             // An index below 0 or at or past the child count leaves the position where it was. The
@@ -209,7 +209,7 @@ namespace BrataRo.Utils.TreeItem
             yield break;
         }
        
-        [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
+        [ServiceHandler(ServiceHandlerBehavior.Exclusive)]
         public virtual IEnumerator<ITask> MoveParentHandler(MoveParent submit)
         {
             // At a node with no parent the position stays put, so repeated moves to the parent
@@ -238,7 +238,7 @@ namespace BrataRo.Utils.TreeItem
             yield break;
         }
                
-        [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
+        [ServiceHandler(ServiceHandlerBehavior.Exclusive)]
         public virtual IEnumerator<ITask> RemoveChildHandler(RemoveChild submit)
         {
             // An out-of-range index removes nothing. The count in the reply is always the count
@@ -253,7 +253,7 @@ namespace BrataRo.Utils.TreeItem
             yield break;
         }
 
-        [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
+        [ServiceHandler(ServiceHandlerBehavior.Exclusive)]
         public virtual IEnumerator<ITask> ClearChildHandler(ClearChild submit)
         {
             // This empties only the children of the current node, so the count in the reply is
