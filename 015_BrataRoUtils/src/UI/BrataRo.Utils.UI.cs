@@ -212,7 +212,7 @@ namespace BrataRo.Utils.UI
                                 // The continuation is joined with a single space, so "-text:b"
                                 // after "adduilabel /name:a" gives "adduilabel /name:a text:b". A
                                 // '/' is needed before the key for it to be parsed.
-                                lines[listLastId] = lines[listLastId] + " " + allSct[ix].Substring(1, allSct[ix].Length - 1).Trim();
+                                lines[listLastId] = lines[listLastId] + " " + allSct[ix].Trim().Substring(1).Trim();
                             }
                         }
                         else if (allSct[ix].Trim().StartsWith("/"))
