@@ -192,8 +192,17 @@ namespace BrataRo.Utils.TreeItem.Proxy
         /// <remarks>Deep copy implementation</remarks>
         public virtual void CopyTo(ds::IDssSerializable target)
         {
+            CopyTo(target, new Dictionary<store::TreeItem, store::TreeItem>());
+        }
+
+        /// <summary>
+        /// Copy each field into the target, reusing the copy already made for a node met earlier.
+        /// </summary>
+        private void CopyTo(ds::IDssSerializable target, Dictionary<store::TreeItem, store::TreeItem> copies)
+        {
             // The cast throws InvalidCastException when the target is not a TreeItem.
             TreeItem targetTyped = (TreeItem)target;
+            copies[this] = targetTyped;
             // Strings are immutable, so copying the reference is enough for a deep copy.
             targetTyped._Value = this._Value;
             // The parent is deep copied like any other node, so the copy gets its own parent
@@ -201,8 +210,11 @@ namespace BrataRo.Utils.TreeItem.Proxy
             if (this._Parent != null)
             {
                 store::TreeItem typedTemp;
-                typedTemp = new store::TreeItem();
-                ((ds::IDssSerializable)this._Parent).CopyTo((ds::IDssSerializable)typedTemp);
+                if (!copies.TryGetValue(this._Parent, out typedTemp))
+                {
+                    typedTemp = new store::TreeItem();
+                    this._Parent.CopyTo(typedTemp, copies);
+                }
                 targetTyped._Parent = (store::TreeItem)typedTemp;
             }
             // A null list leaves the target's list as it was. A non-null list is always replaced
@@ -223,8 +235,11 @@ namespace BrataRo.Utils.TreeItem.Proxy
                     if (this._Childs[i] != null)
                     {
                         store::TreeItem typedTemp3;
-                        typedTemp3 = new store::TreeItem();
-                        ((ds::IDssSerializable)this._Childs[i]).CopyTo((ds::IDssSerializable)typedTemp3);
+                        if (!copies.TryGetValue(this._Childs[i], out typedTemp3))
+                        {
+                            typedTemp3 = new store::TreeItem();
+                            this._Childs[i].CopyTo(typedTemp3, copies);
+                        }
                         typedTemp2 = (store::TreeItem)typedTemp3;
                     }
                     // Every index is added, including nulls, so the copy always has the same Count
