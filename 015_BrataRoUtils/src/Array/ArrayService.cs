@@ -35,7 +35,7 @@ namespace BrataRo.Utils.Array
             base.Start();
         }
 
-        [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
+        [ServiceHandler(ServiceHandlerBehavior.Exclusive)]
         public virtual IEnumerator<Microsoft.Ccr.Core.ITask> CreateArrayHandler(CreateArray update)
         {
             System.Array instance = null;
@@ -48,7 +48,7 @@ namespace BrataRo.Utils.Array
             yield break;
         }
 
-        [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
+        [ServiceHandler(ServiceHandlerBehavior.Exclusive)]
         public virtual IEnumerator<Microsoft.Ccr.Core.ITask> CreateArrayAsListHandler(CreateArrayAsList update)
         {
             System.Array instance = null;
