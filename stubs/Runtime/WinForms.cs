@@ -85,20 +85,23 @@ namespace Microsoft.Ccr.Adapters.WinForms
             });
         }
 
-        /// <summary>Runs the delegate on the WinForms thread and returns once it has run.</summary>
+        /// <summary>Queues the delegate to the WinForms thread; the port gets the outcome once it has run.</summary>
         public PortSet<SuccessResult, Exception> FormInvoke(MethodInvoker method)
         {
             PortSet<SuccessResult, Exception> result = new PortSet<SuccessResult, Exception>();
-            try
+            Invoker.BeginInvoke((MethodInvoker)delegate
             {
-                Invoker.Invoke(method);
-                result.Post(SuccessResult.Instance);
-            }
-            catch (Exception e)
-            {
-                Console.Error.WriteLine("[error] FormInvoke: " + e);
-                result.Post(e);
-            }
+                try
+                {
+                    method();
+                    result.Post(SuccessResult.Instance);
+                }
+                catch (Exception e)
+                {
+                    Console.Error.WriteLine("[error] FormInvoke: " + e);
+                    result.Post(e);
+                }
+            });
             return result;
         }
     }

@@ -176,9 +176,9 @@ namespace BrataRo.Utils.CheckBoxDialog
         [ServiceHandler(ServiceHandlerBehavior.Exclusive)]
         public virtual IEnumerator<ITask> GetHandler(Get get)
         {
-            // Read on the WinForms thread; FormInvoke returns once the delegate has run.
+            // Read on the WinForms thread; the answer waits until the delegate has run.
             CheckBoxDialogState state = new CheckBoxDialogState();
-            WinFormsServicePort.FormInvoke(delegate()
+            yield return (Choice)WinFormsServicePort.FormInvoke(delegate()
             {
                 try
                 {
