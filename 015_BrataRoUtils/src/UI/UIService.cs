@@ -210,7 +210,7 @@ namespace BrataRo.Utils.UI
                         {
                             prevListIndex = lines.Count - 1;
                             if (prevListIndex >= 0 && lines.Count > 0)
-                                lines[prevListIndex] = lines[prevListIndex] + " " + scriptlines[i].Substring(1, scriptlines[i].Length - 1).Trim();
+                                lines[prevListIndex] = lines[prevListIndex] + " " + scriptlines[i].Trim().Substring(1).Trim();
                         }
                         else if (scriptlines[i].Trim().StartsWith("/"))                                        // check if the line starts with url like http://
                         {
