@@ -59,6 +59,8 @@ namespace Tests
                 proxytree.TreeItem copy = (proxytree.TreeItem)TransformBase.Convert(TransformBase.Convert(parent));
                 Assert.Same(copy, copy.Childs[0].Parent);
                 Assert.Equal("child", copy.Childs[0].Value);
+                proxytree.TreeItem clone = (proxytree.TreeItem)parent.Clone();
+                Assert.Same(clone, clone.Childs[0].Parent);
             }
         }
 

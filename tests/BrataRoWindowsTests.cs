@@ -149,7 +149,7 @@ namespace Tests
             string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
             Directory.CreateDirectory(folder);
             string script = Path.Combine(folder, "ui.txt");
-            File.WriteAllText(script, "setuiwindow /width:300 /height:200\r\nadduilabel /name:l1 /text:Name\r\nadduilistbox /name:lb /top:30\r\nadduilistboxtext /name:lb\r\n-/text:Blue // a continued line\r\n");
+            File.WriteAllText(script, "setuiwindow /width:300 /height:200\r\nadduilabel /name:l1 /text:Name\r\nadduilistbox /name:lb /top:30\r\nadduilistboxtext /name:lb\r\n-/text:Blue // a continued line\r\nadduilistboxtext /name:lb\r\n\t-/text:Red\r\n");
             string manifest = File.ReadAllText(Path.Combine(Manifests, "BrataRoUI.manifest.xml")).Replace("manifests/BrataRoUI.script.txt", script);
             File.WriteAllText(Path.Combine(folder, "ui.manifest.xml"), manifest);
             using (NodeSession node = new NodeSession("start " + Path.Combine(folder, "ui.manifest.xml")))
@@ -159,7 +159,7 @@ namespace Tests
                 Assert.Equal(300, On(form, () => form.Width));
                 Assert.Equal("Name", Text(form, "l1"));
                 Assert.True((int)On(form, () => Find(form, "l1").Height) > (int)On(form, () => Find(form, "l1").Font.Height));
-                Assert.Equal("Blue", On(form, () => ((ListBox)Find(form, "lb")).Items[0]));
+                Assert.Equal(new object[] { "Blue", "Red" }, On(form, () => ((ListBox)Find(form, "lb")).Items.Cast<object>().ToArray()));
             }
             Directory.Delete(folder, true);
         }
@@ -179,6 +179,11 @@ namespace Tests
                 Assert.Equal(new Size(6, 5), On(form, () => box.Image.Size));
                 node.Send("/PictureBox ShowBitmap <ShowBitmapRequest><BmpBytes>" + Convert.ToBase64String(new byte[12 * 2]) + "</BmpBytes><Width>4</Width><Height>2</Height></ShowBitmapRequest>");
                 Assert.Equal(new Size(4, 2), On(form, () => box.Image.Size));
+                // Rows of 5 pixels take 15 bytes but 16 in the bitmap: the second row still starts at its first pixel.
+                byte[] red = new byte[15 * 2];
+                red[17] = 255;
+                node.Send("/PictureBox ShowBitmap <ShowBitmapRequest><BmpBytes>" + Convert.ToBase64String(red) + "</BmpBytes><Width>5</Width><Height>2</Height></ShowBitmapRequest>");
+                Assert.Equal(Color.Red.ToArgb(), On(form, () => ((Bitmap)box.Image).GetPixel(0, 1).ToArgb()));
             }
             File.Delete(root + name);
         }
@@ -245,8 +250,10 @@ namespace Tests
                     Thread.Sleep(20);
                 foreach (char c in "Ann")
                     Raise(form, "consoleBox_KeyPress", box, new KeyPressEventArgs(c));
+                // A typed '(' carries the Down key's code in its character message and still reaches the line.
+                On(form, () => typeof(Control).GetMethod("ProcessKeyMessage", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { Message.Create(box.Handle, 0x0102, (IntPtr)'(', IntPtr.Zero) }));
                 Raise(form, "consoleBox_KeyDown", box, new KeyEventArgs(Keys.Return));
-                Assert.Contains("<Value>Ann</Value>", node.WaitFor("response /ConsoleDialog ReadLine"));
+                Assert.Contains("<Value>Ann(</Value>", node.WaitFor("response /ConsoleDialog ReadLine"));
             }
         }
 

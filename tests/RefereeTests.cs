@@ -101,7 +101,7 @@ namespace Tests
         }
 
         [Fact]
-        public void TakenColoursAndLateSubscribersAreRefusedAndTheHalfDecidesTheScoringGoal()
+        public void TakenColoursAndLateSubscribersAreRefusedAndTheHalfDecidesTheScoringGoalAndHalftimeCancelsTheKickoffRelease()
         {
             using (NodeSession node = Referee(0))
             {
@@ -120,6 +120,10 @@ namespace Tests
                 node.WaitFor(l => l.StartsWith("notification /WelraRa StateDataUpdate") && l.Contains("<ScoreInRightGoal>false</ScoreInRightGoal>"));
                 Click(node, "btnKickoffYellow");
                 node.WaitFor(l => l.StartsWith("notification /WelraRa StateDataUpdate") && l.Contains("<ScoreInRightGoal>true</ScoreInRightGoal>"));
+                // The half ends within seconds of the kickoff, and the kickoff's pending release of all robots ends with it.
+                Form box = Box(node);
+                for (DateTime end = DateTime.Now.AddSeconds(10); (string)box.Invoke((Func<string>)(() => Field<Label>(box, "lblGameStatus").Text)) != "Ready to Kickoff the second half ..." && DateTime.Now < end; Thread.Sleep(50)) { }
+                Assert.False((bool)box.Invoke((Func<bool>)(() => Field<System.Windows.Forms.Timer>(box, "KickoffTimer").Enabled)));
             }
         }
     }
