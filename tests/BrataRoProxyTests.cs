@@ -13,7 +13,7 @@ using proxytree = BrataRo.Utils.TreeItem.Proxy;
 
 namespace Tests
 {
-    /// <summary>The BrataRo.Utils proxies (016) and transforms (017), used by a client service.</summary>
+    /// <summary>The BrataRo.Utils proxies and transforms, used by a client service.</summary>
     public class BrataRoProxyTests
     {
         [Fact]

@@ -1,7 +1,7 @@
 // Example client of the BrataRo.Utils services. It takes a Stack as a partner and creates a
-// ForLoopHelper through the constructor's port, and uses both through their proxy ports (016);
+// ForLoopHelper through the constructor's port, and uses both through their proxy ports;
 // the node hands each operation on to the service in the service's own types and brings the
-// answer back, converted by the transforms (017).
+// answer back, converted by the transforms.
 using System;
 using System.Collections.Generic;
 using Microsoft.Ccr.Core;

@@ -1,7 +1,7 @@
 // Example client of the LORRALOR services, as a team's own software would be. It takes a WelraRa
-// player (007), AlveRia (012) and PelsaTec (002, which serves TelreNia's operations, 004) as partners
+// player, AlveRia and PelsaTec (which serves TelreNia's operations) as partners
 // through their proxy ports; the node hands each operation on to the service in the service's own
-// types and brings answers and notifications back, converted by the transforms (008, 013, 005).
+// types and brings answers and notifications back, converted by the transforms.
 using System.Collections.Generic;
 using Microsoft.Ccr.Core;
 using Microsoft.Dss.Core.Attributes;
