@@ -246,7 +246,7 @@ namespace Tests
                 BrataRo.Utils.ConsoleDialog.ConsoleRichTextBox box = ((BrataRo.Utils.ConsoleDialog.ConsoleForm)form).consoleBox;
                 Assert.Equal(new object[] { "Navy", "Yellow", "Name?\n" }, On(form, () => new object[] { box.BackColor.Name, box.ForeColor.Name, box.Text }));
                 Thread answer = Later(node, "/ConsoleDialog ReadLine");
-                for (int i = 0; i < 100 && (int)On(form, () => box.ReadMode) != 2; i++)
+                for (int i = 0; i < 100 && (int)On(form, () => box.ReadMode) != BrataRo.Utils.ConsoleDialog.ConsoleRichTextBox.READLINE; i++)
                     Thread.Sleep(20);
                 foreach (char c in "Ann")
                     Raise(form, "consoleBox_KeyPress", box, new KeyPressEventArgs(c));

@@ -80,7 +80,7 @@ namespace Tests
             foreach (string f in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../manifests")))
                 File.Copy(f, Path.Combine(dir, Path.GetFileName(f)));
             foreach (string f in Directory.GetFiles(dir, "Team*.Config.xml"))
-                File.WriteAllText(f, File.ReadAllText(f).Replace("<Port>50000</Port>", "<Port>" + Node.Port + "</Port>"));
+                File.WriteAllText(f, File.ReadAllText(f).Replace("<Port>" + Program.DefaultPort + "</Port>", "<Port>" + Node.Port + "</Port>"));
             return dir;
         }
 

@@ -26,7 +26,7 @@ namespace Tests
                 string[] buttons = { "btnTL", "btnTR", "btnBL", "btnBR", "btnLGU", "btnLGL", "btnRGU", "btnRGL" };
                 form.Invoke((MethodInvoker)delegate
                 {
-                    for (int i = 0; i < 8; i++)
+                    for (int i = 0; i < buttons.Length; i++)
                     {
                         Field<RadioButton>(form, buttons[i]).Checked = true;
                         typeof(CameraCalibration).GetMethod("fieldPicture_MouseClick", BindingFlags.NonPublic | BindingFlags.Instance)

@@ -390,9 +390,7 @@ namespace Microsoft.Ccr.Core
                         _tornDown = true;
                 }
                 _pending.Dequeue();
-                int kind = next.Key;
-                Action<Action> work = next.Value;
-                ThreadPool.QueueUserWorkItem(_ => work(() => Done(kind)));
+                ThreadPool.QueueUserWorkItem(_ => next.Value(() => Done(next.Key)));
             }
         }
 

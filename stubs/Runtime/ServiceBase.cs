@@ -115,8 +115,7 @@ namespace Microsoft.Dss.ServiceModel.DsspServiceBase
                     if (index < 0)
                         continue;
                     handled.Add(ps[0].ParameterType);
-                    MethodInfo method = m;
-                    Listen(port.PortArray[index], Kind(a.Behavior), op => method.Invoke(this, new object[] { op }));
+                    Listen(port.PortArray[index], Kind(a.Behavior), op => m.Invoke(this, new object[] { op }));
                 }
             }
             for (int i = 0; i < port.Types.Length; i++)

@@ -42,7 +42,7 @@ namespace Microsoft.Dss.Services.SubscriptionManager
                 shutdown.Register(new DelegateListener<Shutdown>(x => { lock (_subscribers) _subscribers.Remove(s); return true; }, false));
         }
 
-        /// <summary>Delivers a new TOp around a copy of the body, as it is now, to each subscriber.</summary>
+        /// <summary>Delivers a new operationType around a copy of the body, as it is now, to each subscriber whose filter lets it through.</summary>
         internal void Send(Type operationType, object body)
         {
             Subscriber[] all;
