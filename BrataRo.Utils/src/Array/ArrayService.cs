@@ -16,7 +16,7 @@ namespace BrataRo.Utils.Array
     class ArrayService : Microsoft.Dss.ServiceModel.DsspServiceBase.DsspServiceBase
     {
         
-        System.Collections.Hashtable _arrayList = new System.Collections.Hashtable();
+        System.Collections.Hashtable _arraysByName = new System.Collections.Hashtable();
 
         [ServiceState]
         ArrayState _state = new ArrayState();
@@ -38,11 +38,8 @@ namespace BrataRo.Utils.Array
         [ServiceHandler(ServiceHandlerBehavior.Exclusive)]
         public virtual IEnumerator<Microsoft.Ccr.Core.ITask> CreateArrayHandler(CreateArray update)
         {
-            System.Array instance = null;
-            instance = CreateArrayInstance(update);
-
             GetArrayInstanceResponse rsp = new GetArrayInstanceResponse();
-            rsp.Instance = instance;
+            rsp.Instance = CreateArrayInstance(update);
             update.ResponsePort.Post(rsp);
 
             yield break;
@@ -350,7 +347,7 @@ namespace BrataRo.Utils.Array
                         {
                             instance.SetValue(Int32.Parse(p_values[i]),i);
                         }
-                        _arrayList.Add(name, instance);
+                        _arraysByName.Add(name, instance);
                         break;
                     case "uint":
                         if (dim1 > 0 && dim2 == 0 && dim3 == 0)
@@ -369,7 +366,7 @@ namespace BrataRo.Utils.Array
                         {
                             instance.SetValue(UInt32.Parse(p_values[i]), i);
                         }
-                        _arrayList.Add(name, instance);
+                        _arraysByName.Add(name, instance);
                         break;
                     case "short":
                         if (dim1 > 0 && dim2 == 0 && dim3 == 0)
@@ -388,7 +385,7 @@ namespace BrataRo.Utils.Array
                         {
                             instance.SetValue(Int16.Parse(p_values[i]), i);
                         }
-                        _arrayList.Add(name, instance);
+                        _arraysByName.Add(name, instance);
                         break;
                     case "ushort":
                         if (dim1 > 0 && dim2 == 0 && dim3 == 0)
@@ -407,7 +404,7 @@ namespace BrataRo.Utils.Array
                         {
                             instance.SetValue(UInt16.Parse(p_values[i]), i);
                         }
-                        _arrayList.Add(name, instance);
+                        _arraysByName.Add(name, instance);
                         break;
                     case "long":
                         if (dim1 > 0 && dim2 == 0 && dim3 == 0)
@@ -426,7 +423,7 @@ namespace BrataRo.Utils.Array
                         {
                             instance.SetValue(Int64.Parse(p_values[i]), i);
                         }
-                        _arrayList.Add(name, instance);
+                        _arraysByName.Add(name, instance);
                         break;
                     case "ulong":
                         if (dim1 > 0 && dim2 == 0 && dim3 == 0)
@@ -445,7 +442,7 @@ namespace BrataRo.Utils.Array
                         {
                             instance.SetValue(UInt64.Parse(p_values[i]), i);
                         }
-                        _arrayList.Add(name, instance);
+                        _arraysByName.Add(name, instance);
                         break;
                     case "byte":
                         if (dim1 > 0 && dim2 == 0 && dim3 == 0)
@@ -464,7 +461,7 @@ namespace BrataRo.Utils.Array
                         {
                             instance.SetValue(Byte.Parse(p_values[i]), i);
                         }
-                        _arrayList.Add(name, instance);
+                        _arraysByName.Add(name, instance);
                         break;
                     case "sbyte":
                         if (dim1 > 0 && dim2 == 0 && dim3 == 0)
@@ -483,7 +480,7 @@ namespace BrataRo.Utils.Array
                         {
                             instance.SetValue(SByte.Parse(p_values[i]), i);
                         }
-                        _arrayList.Add(name, instance);
+                        _arraysByName.Add(name, instance);
                         break;
                     case "char":
                         if (dim1 > 0 && dim2 == 0 && dim3 == 0)
@@ -502,7 +499,7 @@ namespace BrataRo.Utils.Array
                         {
                             instance.SetValue(Char.Parse(p_values[i]), i);
                         }
-                        _arrayList.Add(name, instance);
+                        _arraysByName.Add(name, instance);
                         break;
                     case "float":
                         if (dim1 > 0 && dim2 == 0 && dim3 == 0)
@@ -521,7 +518,7 @@ namespace BrataRo.Utils.Array
                         {
                             instance.SetValue(Single.Parse(p_values[i]), i);
                         }
-                        _arrayList.Add(name, instance);
+                        _arraysByName.Add(name, instance);
                         break;
                     case "double":
                         if (dim1 > 0 && dim2 == 0 && dim3 == 0)
@@ -540,7 +537,7 @@ namespace BrataRo.Utils.Array
                         {
                             instance.SetValue(Double.Parse(p_values[i]), i);
                         }
-                        _arrayList.Add(name, instance);
+                        _arraysByName.Add(name, instance);
                         break;
                     case "decimal":
                         if (dim1 > 0 && dim2 == 0 && dim3 == 0)
@@ -559,7 +556,7 @@ namespace BrataRo.Utils.Array
                         {
                             instance.SetValue(Decimal.Parse(p_values[i]), i);
                         }
-                        _arrayList.Add(name, instance);
+                        _arraysByName.Add(name, instance);
                         break;
                     case "DateTime":
                         if (dim1 > 0 && dim2 == 0 && dim3 == 0)
@@ -578,7 +575,7 @@ namespace BrataRo.Utils.Array
                         {
                             instance.SetValue(DateTime.Parse(p_values[i]), i);
                         }
-                        _arrayList.Add(name, instance);
+                        _arraysByName.Add(name, instance);
                         break;
                     case "string":
                         if (dim1 > 0 && dim2 == 0 && dim3 == 0)
@@ -597,7 +594,7 @@ namespace BrataRo.Utils.Array
                         {
                             instance.SetValue(p_values[i], i);
                         }
-                        _arrayList.Add(name, instance);
+                        _arraysByName.Add(name, instance);
                         break;
                     case "bool":
                         if (dim1 > 0 && dim2 == 0 && dim3 == 0)
@@ -616,7 +613,7 @@ namespace BrataRo.Utils.Array
                         {
                             instance.SetValue(Boolean.Parse(p_values[i]), i);
                         }
-                        _arrayList.Add(name, instance);
+                        _arraysByName.Add(name, instance);
                         break;
                     case "object":
                         if (dim1 > 0 && dim2 == 0 && dim3 == 0)
@@ -635,7 +632,7 @@ namespace BrataRo.Utils.Array
                         {
                             instance.SetValue(p_values[i], i);
                         }
-                        _arrayList.Add(name, instance);
+                        _arraysByName.Add(name, instance);
                         break;
                 }
             }
@@ -697,9 +694,9 @@ namespace BrataRo.Utils.Array
             if (!string.IsNullOrEmpty(name) && dim1>=0)
             {
                 System.Array instance = null;
-                if (_arrayList.ContainsKey(name))
+                if (_arraysByName.ContainsKey(name))
                 {
-                    instance = (System.Array)_arrayList[name];
+                    instance = (System.Array)_arraysByName[name];
                     String instance_type = instance.GetType().Name;                    
                     int ndim = instance.GetType().GetArrayRank();
                     int tmp_index = instance_type.IndexOf('[');
@@ -1043,9 +1040,9 @@ namespace BrataRo.Utils.Array
             if (!string.IsNullOrEmpty(name) && dim1 >= 0)
             {
                 System.Array instance = null;
-                if (_arrayList.ContainsKey(name))
+                if (_arraysByName.ContainsKey(name))
                 {
-                    instance = (System.Array)_arrayList[name];
+                    instance = (System.Array)_arraysByName[name];
                     String instance_type = instance.GetType().Name;
                     int ndim = instance.GetType().GetArrayRank();
                     
@@ -1078,9 +1075,9 @@ namespace BrataRo.Utils.Array
         public virtual IEnumerator<Microsoft.Ccr.Core.ITask> GetArrayInstanceHandler(GetArrayInstance submit)
         {
             GetArrayInstanceResponse response = new GetArrayInstanceResponse();
-            if (!string.IsNullOrEmpty(submit.Body.Name) && _arrayList.ContainsKey(submit.Body.Name))
+            if (!string.IsNullOrEmpty(submit.Body.Name) && _arraysByName.ContainsKey(submit.Body.Name))
             {
-                response.Instance = (System.Array)_arrayList[submit.Body.Name];
+                response.Instance = (System.Array)_arraysByName[submit.Body.Name];
             }
             submit.ResponsePort.Post(response);
             yield break;
@@ -1090,9 +1087,9 @@ namespace BrataRo.Utils.Array
         public virtual IEnumerator<Microsoft.Ccr.Core.ITask> GetArrayAsListHandler(GetArrayAsList submit)
         {
             System.Array instance = null;
-            if (!string.IsNullOrEmpty(submit.Body.Name) && _arrayList.ContainsKey(submit.Body.Name))
+            if (!string.IsNullOrEmpty(submit.Body.Name) && _arraysByName.ContainsKey(submit.Body.Name))
             {
-                instance = (System.Array)_arrayList[submit.Body.Name];
+                instance = (System.Array)_arraysByName[submit.Body.Name];
             }
 
             List<int> out_int_list = new List<int>();

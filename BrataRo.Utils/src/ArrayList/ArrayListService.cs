@@ -9,7 +9,6 @@ using Microsoft.Dss.Core.DsspHttp;
 using Microsoft.Dss.ServiceModel.Dssp;
 using Microsoft.Dss.ServiceModel.DsspServiceBase;
 using Microsoft.Dss.Services.SubscriptionManager;
-using vplf=System.Collections;
 using w3csoap=W3C.Soap;
 
 namespace BrataRo.Utils.ArrayList
@@ -24,7 +23,7 @@ namespace BrataRo.Utils.ArrayList
         /// This holds the entries for this service instance. Only strings are ever added, which is
         /// why the handlers can call ToString on any element.
         /// </summary>
-        private vplf.ArrayList _arrayList = new vplf.ArrayList();
+        private System.Collections.ArrayList _arrayList = new System.Collections.ArrayList();
 
         //Service state: Service state, including initial state from manifest
         [ServiceState]
@@ -105,7 +104,7 @@ namespace BrataRo.Utils.ArrayList
             {
                 // The index is cast to int. ArrayList.Insert throws when the index is below 0 or
                 // above Count. Index equal to Count appends.
-                _arrayList.Insert((int)submit.Body.Index, submit.Body.Value);
+                _arrayList.Insert(submit.Body.Index, submit.Body.Value);
             }
 
             CountResponse response = new CountResponse();
@@ -135,7 +134,7 @@ namespace BrataRo.Utils.ArrayList
         {
             // There is no empty-value check here. The index must be from 0 to Count - 1, or
             // ArrayList.RemoveAt throws.
-            _arrayList.RemoveAt((int)submit.Body.Index);
+            _arrayList.RemoveAt(submit.Body.Index);
 
             CountResponse response = new CountResponse();
             response.Count = _arrayList.Count;
@@ -148,7 +147,7 @@ namespace BrataRo.Utils.ArrayList
         {
             ValueResponse response = new ValueResponse();
             // The index must be from 0 to Count - 1, or the indexer throws.
-            response.Value = _arrayList[(int)submit.Body.Index].ToString();
+            response.Value = _arrayList[submit.Body.Index].ToString();
             submit.ResponsePort.Post(response);
             yield break;
         }

@@ -56,7 +56,7 @@ namespace BrataRo.Utils.ConsoleDialog
 			#region Read color PartnerList
 			
 			String backgroundColor = String.Empty;
-			String forgroundColor = String.Empty;
+			String foregroundColor = String.Empty;
 			
 			// Colours come from partner entries named BackgroundColor and ForgroundColor, with
 			// that spelling, in the start-up manifest. The colour text is taken from the partner's
@@ -65,12 +65,12 @@ namespace BrataRo.Utils.ConsoleDialog
 			{
 				if (p.Name.Name == "BackgroundColor")
 				{
-					backgroundColor = ((ServiceInfoType)p).Service;
+					backgroundColor = p.Service;
 				}
 				
 				if (p.Name.Name == "ForgroundColor")
 				{
-					forgroundColor = ((ServiceInfoType)p).Service;
+					foregroundColor = p.Service;
 				}
 			}
 
@@ -87,13 +87,13 @@ namespace BrataRo.Utils.ConsoleDialog
 			
 			// An empty or missing entry leaves the form's default colour. An invalid name only
 			// gets logged, because the exception is caught on the form thread.
-			if (!String.IsNullOrEmpty(forgroundColor))
+			if (!String.IsNullOrEmpty(foregroundColor))
 			{
 				base.WinFormsServicePort.Post(new FormInvoke(delegate() 
 						{    
 							try
 							{
-								_form.SetForeColor(forgroundColor);
+								_form.SetForeColor(foregroundColor);
 							}
 							catch (Exception e)
 							{
@@ -319,7 +319,7 @@ namespace BrataRo.Utils.ConsoleDialog
 							// Clearing keyCode first makes the poll below react only to a key
 							// pressed after this request.
 							_form.keyCode = String.Empty;
-							_form.consoleBox.ReadMode = 1;
+							_form.consoleBox.ReadMode = ConsoleRichTextBox.READ;
 						}
 						catch (Exception e)
 						{
@@ -345,7 +345,7 @@ namespace BrataRo.Utils.ConsoleDialog
 							
 							res.Value = _form.keyCode;
 							
-							_form.consoleBox.ReadMode = 0;
+							_form.consoleBox.ReadMode = ConsoleRichTextBox.NONE;
 						}
 					}
                 ));
@@ -382,7 +382,7 @@ namespace BrataRo.Utils.ConsoleDialog
 					{    
 						try
 						{
-							_form.consoleBox.ReadMode = 1; // Read
+							_form.consoleBox.ReadMode = ConsoleRichTextBox.READ;
 							_form.ReadString = String.Empty; // incrementally builds strings equal to entire string from the 
 							_form.ReadRequest(); // needed because the server allows multiple requests for Read operation
 						}
@@ -405,7 +405,7 @@ namespace BrataRo.Utils.ConsoleDialog
 					{    
 						// A ReadMode of 0 counts as finished; the form is relied on to clear it
 						// when the input is complete.
-						if (_form.consoleBox.ReadMode == 0) // look to see if complete reads are available
+						if (_form.consoleBox.ReadMode == ConsoleRichTextBox.NONE) // look to see if complete reads are available
 						{
 							completeFlag = true;
 							
@@ -444,7 +444,7 @@ namespace BrataRo.Utils.ConsoleDialog
 						{
 							// Mode 2 selects line input; ReadHandler uses 1 and ReadKeyHandler
 							// uses 1 with keyCode.
-							_form.consoleBox.ReadMode = 2; // ReadLine
+							_form.consoleBox.ReadMode = ConsoleRichTextBox.READLINE;
 							_form.ReadString = String.Empty; // incrementally builds strings equal to entire string from the 
 							_form.ReadLineRequest(); // called once here, becuase there may be a buffer that the character handling loop
 													// doesn't know about, and assigns back to the ReadMode
@@ -466,7 +466,7 @@ namespace BrataRo.Utils.ConsoleDialog
 				// Post to Form
 				this.WinFormsServicePort.Post(new FormInvoke(delegate()
 					{    
-						if (_form.consoleBox.ReadMode == 0) // look to see if complete reads are available
+						if (_form.consoleBox.ReadMode == ConsoleRichTextBox.NONE) // look to see if complete reads are available
 						{
 							completeFlag = true;
 							

@@ -63,7 +63,7 @@ namespace BrataRo.Utils.UI
             {
                 if (par.Name.Name == "UIScriptFile")
                 {
-                    _uiScriptFile = ((ServiceInfoType)par).Service;
+                    _uiScriptFile = par.Service;
                 }
             }
 

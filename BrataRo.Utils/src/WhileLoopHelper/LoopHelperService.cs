@@ -26,7 +26,7 @@ namespace BrataRo.Utils.WhileLoopHelper
         /// Counter kept as a double and never reset by the code shown; every StartWhileLoop or Next
         /// request adds 1.
         /// </summary>
-        double _loopCopunt = 0;
+        double _loopCount = 0;
 
         [ServiceState]
         private WhileLoopHelperState _state = new WhileLoopHelperState();
@@ -68,10 +68,10 @@ namespace BrataRo.Utils.WhileLoopHelper
         [ServiceHandler(ServiceHandlerBehavior.Exclusive)]
         public virtual IEnumerator<ITask> StartWhileLoopHandler(StartWhileLoop update)
         {
-            _loopCopunt = _loopCopunt + 1;
+            _loopCount = _loopCount + 1;
 
             LoopResponse indRes = new LoopResponse();
-            indRes.Count = _loopCopunt;
+            indRes.Count = _loopCount;
             // Subscribers get the count before the caller is answered.
             base.SendNotification<LoopNotify>(_subMgrPort, indRes);
 
@@ -101,10 +101,10 @@ namespace BrataRo.Utils.WhileLoopHelper
 
             // Counting happens only after the wait, so a notification marks the step's start time
             // plus the delay.
-            _loopCopunt = _loopCopunt + 1;
+            _loopCount = _loopCount + 1;
 
             LoopResponse indRes = new LoopResponse();
-            indRes.Count = _loopCopunt;
+            indRes.Count = _loopCount;
             base.SendNotification<LoopNotify>(_subMgrPort, indRes);
 
             update.ResponsePort.Post(DefaultUpdateResponseType.Instance);

@@ -662,7 +662,7 @@ namespace BrataRo.Utils.WhileLoopHelper.Proxy
         {
             // The same port is passed to Create and returned to the caller, who receives either
             // CreateResponse or Fault on it.
-            DsspResponsePort<CreateResponse> R = new DsspResponsePort<CreateResponse>();
+            DsspResponsePort<CreateResponse> response = new DsspResponsePort<CreateResponse>();
             ServiceInfoType info = new ServiceInfoType(Contract.Identifier, service);
             // A null partners array leaves PartnerList unset. An empty array sets it to an empty
             // list instead.
@@ -672,9 +672,9 @@ namespace BrataRo.Utils.WhileLoopHelper.Proxy
                 // not affect this request.
                 info.PartnerList = new System.Collections.Generic.List<PartnerType>(partners);
             }
-            Create create = new Create(info, R);
+            Create create = new Create(info, response);
             constructorServicePort.Post(create);
-            return R;
+            return response;
         }
 
         /// <summary>
@@ -684,7 +684,7 @@ namespace BrataRo.Utils.WhileLoopHelper.Proxy
             ConstructorPort constructorServicePort,
             params PartnerType[] partners)
         {
-            DsspResponsePort<CreateResponse> R = new DsspResponsePort<CreateResponse>();
+            DsspResponsePort<CreateResponse> response = new DsspResponsePort<CreateResponse>();
             // A null service argument is passed here, unlike the overload above that takes a
             // service string.
             ServiceInfoType createInfo = new ServiceInfoType(Contract.Identifier, null);
@@ -692,9 +692,9 @@ namespace BrataRo.Utils.WhileLoopHelper.Proxy
             {
                 createInfo.PartnerList = new System.Collections.Generic.List<PartnerType>(partners);
             }
-            Create create = new Create(createInfo, R);
+            Create create = new Create(createInfo, response);
             constructorServicePort.Post(create);
-            return R;
+            return response;
         }
     }
     #endregion
