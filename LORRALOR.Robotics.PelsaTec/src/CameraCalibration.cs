@@ -110,7 +110,7 @@ namespace LORRALOR.Robotics.PelsaTec
             }
         }
 
-        internal void SetCameraImage(byte[] frame, VisionData _visionData)
+        internal void SetCameraImage(byte[] frame, VisionData visionData)
         {
             // At 24 bits, a 640 pixel row is 1920 bytes, a multiple of 4, so there is no row
             // padding and the raw frame copies straight in: 640 x 480 x 3 = 921,600 bytes.
@@ -128,44 +128,44 @@ namespace LORRALOR.Robotics.PelsaTec
             // point is published as 0.
             int temp;
             int.TryParse(data[0], out temp);
-            _visionData.TopLeftX = temp;
+            visionData.TopLeftX = temp;
             int.TryParse(data[1], out temp);
-            _visionData.TopRightX = temp;
+            visionData.TopRightX = temp;
             int.TryParse(data[2], out temp);
-            _visionData.BottomLeftX = temp;
+            visionData.BottomLeftX = temp;
             int.TryParse(data[3], out temp);
-            _visionData.BottomRightX = temp;
+            visionData.BottomRightX = temp;
             int.TryParse(data[4], out temp);
-            _visionData.LeftGoalUpperX = temp;
+            visionData.LeftGoalUpperX = temp;
             int.TryParse(data[5], out temp);
-            _visionData.LeftGoalLowerX = temp;
+            visionData.LeftGoalLowerX = temp;
             int.TryParse(data[6], out temp);
-            _visionData.RightGoalUpperX = temp;
+            visionData.RightGoalUpperX = temp;
             int.TryParse(data[7], out temp);
-            _visionData.RightGoalLowerX = temp;
+            visionData.RightGoalLowerX = temp;
 
             int.TryParse(data[8], out temp);
-            _visionData.TopLeftY = temp;
+            visionData.TopLeftY = temp;
             int.TryParse(data[9], out temp);
-            _visionData.TopRightY = temp;
+            visionData.TopRightY = temp;
             int.TryParse(data[10], out temp);
-            _visionData.BottomLeftY = temp;
+            visionData.BottomLeftY = temp;
             int.TryParse(data[11], out temp);
-            _visionData.BottomRightY = temp;
+            visionData.BottomRightY = temp;
             int.TryParse(data[12], out temp);
-            _visionData.LeftGoalUpperY = temp;
+            visionData.LeftGoalUpperY = temp;
             int.TryParse(data[13], out temp);
-            _visionData.LeftGoalLowerY = temp;
+            visionData.LeftGoalLowerY = temp;
             int.TryParse(data[14], out temp);
-            _visionData.RightGoalUpperY = temp;
+            visionData.RightGoalUpperY = temp;
             int.TryParse(data[15], out temp);
-            _visionData.RightGoalLowerY = temp;
+            visionData.RightGoalLowerY = temp;
 
             // Null until the checkbox is first toggled, which counts as not valid.
             if (data[16] == "true")
-                _visionData.Valid = true;
+                visionData.Valid = true;
             else
-                _visionData.Valid = false;
+                visionData.Valid = false;
 
             fieldPicture.Invalidate();
         }

@@ -143,20 +143,19 @@ public class GameConfig
 
 
 /// <summary>
-/// Blue positions and headings sit in the _player1/_player2 fields while yellow ones use
-/// _yellowPlayer fields; keep this mapping when adding members, since the public names are what
-/// goes over the wire.
+/// Blue positions and headings sit in the _bluePlayer fields and yellow ones in the _yellowPlayer
+/// fields; the public names are what goes over the wire.
 /// </summary>
 [DataContract()]
 public class PlayerData
 {
-    private Position _player1;
-    private Position _player2;
+    private Position _bluePlayer1;
+    private Position _bluePlayer2;
     /// <summary>
     /// Headings are plain ints with no range check here, so any value passes through unchanged.
     /// </summary>
-    private int      _player1Heading;
-    private int      _player2Heading;
+    private int      _bluePlayer1Heading;
+    private int      _bluePlayer2Heading;
     private Position _yellowPlayer1;
     private Position _yellowPlayer2;
     private int      _yellowPlayer1Heading;
@@ -166,29 +165,29 @@ public class PlayerData
     [DataMember]
     public Position BluePlayer1
     {
-        get {return this._player1;}
-        set {this._player1 = value;}
+        get {return this._bluePlayer1;}
+        set {this._bluePlayer1 = value;}
     }
     
     [DataMember]
     public Position BluePlayer2
     {
-        get {return this._player2;}
-        set {this._player2 = value;}
+        get {return this._bluePlayer2;}
+        set {this._bluePlayer2 = value;}
     }
 
     [DataMember]
     public int BluePlayer1Heading
     {
-        get {return this._player1Heading;}
-        set {this._player1Heading = value;}
+        get {return this._bluePlayer1Heading;}
+        set {this._bluePlayer1Heading = value;}
     }
 
     [DataMember]
     public int BluePlayer2Heading
     {
-        get {return this._player2Heading;}
-        set {this._player2Heading = value;}
+        get {return this._bluePlayer2Heading;}
+        set {this._bluePlayer2Heading = value;}
     }
 
     [DataMember]
@@ -358,23 +357,23 @@ public class FieldDataClass
 [DataContract()]
 public class GameStateDataClass
 {
-    private bool _player1Active;
-    private bool _player2Active;
+    private bool _bluePlayer1Active;
+    private bool _bluePlayer2Active;
     private bool _yellowPlayer1Active;
     private bool _yellowPlayer2Active;
 
     [DataMember]
     public bool BluePlayer1Active
     {
-        get {return this._player1Active;}
-        set {this._player1Active = value;}
+        get {return this._bluePlayer1Active;}
+        set {this._bluePlayer1Active = value;}
     }
     
     [DataMember]
     public bool BluePlayer2Active
     {
-        get {return this._player2Active;}
-        set {this._player2Active = value;}
+        get {return this._bluePlayer2Active;}
+        set {this._bluePlayer2Active = value;}
     }
 
     [DataMember]

@@ -35,7 +35,7 @@ namespace LORRALOR.Robotics.SelsaFen
         /// writes them and only the vision handler reads them; both run in the same exclusive
         /// receiver group, so they are never touched at the same time.
         /// </summary>
-        bool b1a=false, b2a=false, y1a=false, y2a=false;
+        bool bluePlayer1Active=false, bluePlayer2Active=false, yellowPlayer1Active=false, yellowPlayer2Active=false;
 
         /// <summary>
         /// The half the RefereeBox is in, from its UpdateGameState message; every GameData carries it.
@@ -88,10 +88,10 @@ namespace LORRALOR.Robotics.SelsaFen
                 SaveState(_state);
             }
 
-            b1a = false;
-            b2a = false;
-            y1a = false;
-            y2a = false;
+            bluePlayer1Active = false;
+            bluePlayer2Active = false;
+            yellowPlayer1Active = false;
+            yellowPlayer2Active = false;
 
             // Every start begins in Init, whatever the saved state says. The state only moves to
             // WaitingForPlayers when the form reports Loaded, so subscribe requests that arrive
@@ -163,10 +163,10 @@ namespace LORRALOR.Robotics.SelsaFen
 
 
             gameData.State = new GameStateDataClass();
-            gameData.State.BluePlayer1Active = b1a;
-            gameData.State.BluePlayer2Active = b2a;
-            gameData.State.YellowPlayer1Active = y1a;
-            gameData.State.YellowPlayer2Active = y2a;
+            gameData.State.BluePlayer1Active = bluePlayer1Active;
+            gameData.State.BluePlayer2Active = bluePlayer2Active;
+            gameData.State.YellowPlayer1Active = yellowPlayer1Active;
+            gameData.State.YellowPlayer2Active = yellowPlayer2Active;
 
             gameData.Config = _state.Configuration;
             gameData.TimeStamp = data.Body.Data.TimeStamp;
@@ -291,10 +291,10 @@ namespace LORRALOR.Robotics.SelsaFen
                 case FromWinformMsg.MsgEnum.ActivePlayers:
                     // Parameters must come in the order yellow 1, yellow 2, blue 1, blue 2. If a
                     // value cannot be parsed, TryParse sets that flag to false.
-                    bool.TryParse(msg.Parameters[0],out y1a);
-                    bool.TryParse(msg.Parameters[1], out y2a);
-                    bool.TryParse(msg.Parameters[2], out b1a);
-                    bool.TryParse(msg.Parameters[3], out b2a);
+                    bool.TryParse(msg.Parameters[0],out yellowPlayer1Active);
+                    bool.TryParse(msg.Parameters[1], out yellowPlayer2Active);
+                    bool.TryParse(msg.Parameters[2], out bluePlayer1Active);
+                    bool.TryParse(msg.Parameters[3], out bluePlayer2Active);
                     
                     break;
 

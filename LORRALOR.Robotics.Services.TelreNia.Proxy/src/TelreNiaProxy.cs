@@ -292,7 +292,7 @@ namespace LORRALOR.Robotics.Services.TelreNia.Proxy
         /// </summary>
         public static DsspResponsePort<CreateResponse> CreateService(ConstructorPort constructorServicePort, string service, params PartnerType[] partners)
         {
-            DsspResponsePort<CreateResponse> create = new DsspResponsePort<CreateResponse>();
+            DsspResponsePort<CreateResponse> response = new DsspResponsePort<CreateResponse>();
             ServiceInfoType info = new ServiceInfoType(Contract.Identifier, service);
             if ((partners != null))
             {
@@ -302,11 +302,11 @@ namespace LORRALOR.Robotics.Services.TelreNia.Proxy
             }
             // The create request carries its own response port, and the same port is returned so
             // the caller can wait on the result.
-            Create update = new Create(info, create);
-            constructorServicePort.Post(update);
+            Create create = new Create(info, response);
+            constructorServicePort.Post(create);
             // The port is returned before the service exists; success or failure only arrives on
             // it later.
-            return create;
+            return response;
         }
         
         /// <summary>
@@ -314,7 +314,7 @@ namespace LORRALOR.Robotics.Services.TelreNia.Proxy
         /// </summary>
         public static DsspResponsePort<CreateResponse> CreateService(ConstructorPort constructorServicePort, params PartnerType[] partners)
         {
-            DsspResponsePort<CreateResponse> create = new DsspResponsePort<CreateResponse>();
+            DsspResponsePort<CreateResponse> response = new DsspResponsePort<CreateResponse>();
             // A null service name is passed through, so the constructor decides the service's
             // identity.
             ServiceInfoType info = new ServiceInfoType(Contract.Identifier, null);
@@ -322,9 +322,9 @@ namespace LORRALOR.Robotics.Services.TelreNia.Proxy
             {
                 info.PartnerList = new System.Collections.Generic.List<PartnerType>(partners);
             }
-            Create update = new Create(info, create);
-            constructorServicePort.Post(update);
-            return create;
+            Create create = new Create(info, response);
+            constructorServicePort.Post(create);
+            return response;
         }
     }
     
@@ -343,11 +343,11 @@ namespace LORRALOR.Robotics.Services.TelreNia.Proxy
         {
             this.TelreNiaOperations = new TelreNiaOperations();
             // Only one entry is registered, so the metadata array has length one.
-            Microsoft.Dss.Core.DssOperationsPortMetadata[] partners = new Microsoft.Dss.Core.DssOperationsPortMetadata[1];
-            partners[0] = new Microsoft.Dss.Core.DssOperationsPortMetadata(this.TelreNiaOperations, Contract.Identifier, "TelreNiaOperations", "");
+            Microsoft.Dss.Core.DssOperationsPortMetadata[] ports = new Microsoft.Dss.Core.DssOperationsPortMetadata[1];
+            ports[0] = new Microsoft.Dss.Core.DssOperationsPortMetadata(this.TelreNiaOperations, Contract.Identifier, "TelreNiaOperations", "");
             // Initialize must run after the operations port exists, because the metadata refers to
             // that instance.
-            base.Initialize(partners);
+            base.Initialize(ports);
         }
     }
 }

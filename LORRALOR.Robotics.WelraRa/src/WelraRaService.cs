@@ -84,7 +84,7 @@ namespace LORRALOR.Robotics.WelraRa
 
             // Runs only after the busy-wait above sees FoundReferee, so _refereePort is assigned
             // and the subscription handled by the time SetColor is posted through it.
-            SpawnIterator(SetupInterleaf);
+            SpawnIterator(SetupInterleave);
 
             base.Start();
         }
@@ -142,7 +142,7 @@ namespace LORRALOR.Robotics.WelraRa
                 LogInfo(LogGroups.Console, "Referee found on destination.");
                 refereeproxy.Subscribe subscribe = new refereeproxy.Subscribe();
                 // Game updates arrive on _refereeNotify, which is received only once
-                // SetupInterleaf has merged its receiver into the main interleave.
+                // SetupInterleave has merged its receiver into the main interleave.
                 subscribe.NotificationPort = _refereeNotify;
                 subscribe.NotificationShutdownPort = _refereeShutdown;
                 LogInfo(LogGroups.Console, "Subscribing!!!!.");
@@ -165,7 +165,7 @@ namespace LORRALOR.Robotics.WelraRa
             }
         }
 
-        private IEnumerator<ITask> SetupInterleaf()
+        private IEnumerator<ITask> SetupInterleave()
         {
             // Registers this player's team colour with the referee. A fault is taken to mean the
             // colour is already held, so the subscription is shut down and start-up fails.

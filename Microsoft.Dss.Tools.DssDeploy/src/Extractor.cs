@@ -321,11 +321,11 @@ namespace Microsoft.Dss.Tools.DssDeploy
                 if (name == @"PackageInfo.xml")
                     continue;
 
-                string sourceFile = Path.Combine(root, name);
-                string destFile = Path.Combine(targetPath, name);
-                if (File.Exists(sourceFile))
+                string installedFile = Path.Combine(root, name);
+                string bundledFile = Path.Combine(targetPath, name);
+                if (File.Exists(installedFile))
                 {
-                    string extension = Path.GetExtension(sourceFile).ToLowerInvariant();
+                    string extension = Path.GetExtension(installedFile).ToLowerInvariant();
                     if (extension == ".dll" || extension == ".exe")
                     {
                         // Check if assembly already exists and get its assemblyName.
@@ -335,9 +335,9 @@ namespace Microsoft.Dss.Tools.DssDeploy
                         // still reported only under "Overwrite".
                         try
                         {
-                            currentAssemblyName = AssemblyName.GetAssemblyName(sourceFile);
+                            currentAssemblyName = AssemblyName.GetAssemblyName(installedFile);
                             ProcessResource(targetPath, assembly, name, false);
-                            newAssemblyName = AssemblyName.GetAssemblyName(destFile);
+                            newAssemblyName = AssemblyName.GetAssemblyName(bundledFile);
                             if (currentAssemblyName != null && newAssemblyName != null && currentAssemblyName.Version > newAssemblyName.Version)
                             {
                                 // Current version of file is newer than the one being installed.

@@ -95,8 +95,7 @@ namespace Microsoft.Dss.Tools.DssDeploy
             using (Stream resourceStream = assembly.GetManifestResourceStream(@"PackageInfo.xml"))
             {
                 XmlSerializer s = new XmlSerializer(typeof(PackageInfo));
-                PackageInfo _info = s.Deserialize(resourceStream) as PackageInfo;
-                return _info;
+                return s.Deserialize(resourceStream) as PackageInfo;
             }
         }
 
