@@ -291,6 +291,9 @@ namespace Tests
                 node.Send("/CheckBoxDialog Get");
                 Assert.Contains("<Name>defaultcheckBox</Name><Text>Lights</Text><Checked>false</Checked>", node.WaitFor("response /CheckBoxDialog Get"));
                 node.Send("/CheckBoxDialog DsspDefaultDrop");
+                // The drop answers once the dispose is queued; it runs on the form's thread.
+                for (int i = 0; i < 250 && !form.IsDisposed; i++)
+                    Thread.Sleep(20);
                 Assert.True(form.IsDisposed);
             }
         }
