@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -33,7 +34,7 @@ namespace Tests
         /// <summary>
         /// Every type with a registered transform goes to the other side and back with each member
         /// as it was; every proxy data type has one; a tree whose child links back to its parent
-        /// converts to a tree with the same link.
+        /// converts to a tree with the same link, and is written and read back.
         /// </summary>
         [Fact]
         public void TransformsRoundTripEveryMember()
@@ -61,6 +62,11 @@ namespace Tests
                 Assert.Equal("child", copy.Childs[0].Value);
                 proxytree.TreeItem clone = (proxytree.TreeItem)parent.Clone();
                 Assert.Same(clone, clone.Childs[0].Parent);
+                MemoryStream bytes = new MemoryStream();
+                parent.Serialize(new BinaryWriter(bytes));
+                bytes.Position = 0;
+                proxytree.TreeItem read = (proxytree.TreeItem)new proxytree.TreeItem().Deserialize(new BinaryReader(bytes));
+                Assert.Equal("child", read.Childs[0].Value);
             }
         }
 

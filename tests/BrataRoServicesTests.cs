@@ -140,7 +140,7 @@ namespace Tests
                 Assert.Contains("<Value>root</Value>", Ask(node, "/BrataRoArrayList MoveParent"));
                 // At the top: no parent, and the whole tree still comes back as one answer.
                 Assert.Equal("response /BrataRoArrayList GetParent <NodeResponse />", Ask(node, "/BrataRoArrayList GetParent"));
-                Assert.Contains("<Value>root</Value>", Ask(node, "/BrataRoArrayList MoveParent"));
+                Assert.Contains("<Value>root</Value>", Ask(node, "/BrataRoArrayList MoveParent <MoveParentRequest />"));
                 Assert.Contains("<Value>c1</Value>", Ask(node, "/BrataRoArrayList GetInstance"));
             }
         }
@@ -192,6 +192,15 @@ namespace Tests
                 Assert.Contains("<ListOfString><string>r</string><string>q</string></ListOfString>", Ask(node, "/BrataRoArray GetArrayAsList <GetArrayAsListRequest><Name>as</Name></GetArrayAsListRequest>"));
                 Assert.Contains("<ListOfLong><long>10</long><long>99</long></ListOfLong>", Ask(node, "/BrataRoArray GetArrayAsList <GetArrayAsListRequest><Name>al</Name></GetArrayAsListRequest>"));
                 Assert.Contains("<ListOfLong><long>4</long><long>5</long></ListOfLong>", Ask(node, "/BrataRoArray CreateArrayAsList <CreateArrayAsListRequest><Name>al2</Name><Type>long</Type><ValueString>4,5</ValueString></CreateArrayAsListRequest>"));
+                // A name made again takes the new array; values fill a two-dimensional array row by row.
+                Ask(node, "/BrataRoArray CreateArray <CreateRequest><Name>ai</Name><Type>int</Type><Dimension2_Size>2</Dimension2_Size><ValueString>1,2</ValueString></CreateRequest>");
+                Assert.Contains("<ListOfInt><int>1</int><int>2</int><int>0</int><int>0</int></ListOfInt>", Ask(node, "/BrataRoArray GetArrayAsList <GetArrayAsListRequest><Name>ai</Name></GetArrayAsListRequest>"));
+                // Types without a list of their own, an unset element and a type that makes no array.
+                Assert.Contains("<ListOfLong><long>4000000000</long></ListOfLong>", Ask(node, "/BrataRoArray CreateArrayAsList <CreateArrayAsListRequest><Name>au</Name><Type>uint</Type><ValueString>4000000000</ValueString></CreateArrayAsListRequest>"));
+                Ask(node, "/BrataRoArray CreateArray <CreateRequest><NameTypeDim1>ao,object,2</NameTypeDim1></CreateRequest>");
+                Assert.Contains("<Value />", Ask(node, "/BrataRoArray GetValue <GetValueRequest><NameDim1>ao,1</NameDim1></GetValueRequest>"));
+                Assert.Contains("<ListOfString><string /><string /></ListOfString>", Ask(node, "/BrataRoArray GetArrayAsList <GetArrayAsListRequest><Name>ao</Name></GetArrayAsListRequest>"));
+                Assert.StartsWith("response", Ask(node, "/BrataRoArray CreateArrayAsList <CreateArrayAsListRequest><Name>ax</Name><Type>none</Type><Dimension1_Size>1</Dimension1_Size></CreateArrayAsListRequest>"));
             }
         }
 
@@ -238,7 +247,7 @@ namespace Tests
                 Assert.StartsWith("fault", Ask(node, "/BrataRoArrayList Insert <InsertRequest><Index>1</Index><Value>z</Value></InsertRequest>"));
                 Assert.Contains("<Count>1</Count>", Ask(node, "/BrataRoArrayList Insert <InsertRequest><Index>0</Index><Value>z</Value></InsertRequest>"));
                 Ask(node, "/BrataRoArray CreateArray <CreateRequest><NameTypeDim1>a,int,1</NameTypeDim1></CreateRequest>");
-                Assert.StartsWith("fault", Ask(node, "/BrataRoArray CreateArray <CreateRequest><NameTypeDim1>a,int,2</NameTypeDim1></CreateRequest>"));
+                Assert.StartsWith("fault", Ask(node, "/BrataRoArray CreateArray <CreateRequest><NameTypeDim1>a,int,x</NameTypeDim1></CreateRequest>"));
                 Assert.Contains("<ListOfInt><int>0</int></ListOfInt>", Ask(node, "/BrataRoArray GetArrayAsList <GetArrayAsListRequest><Name>a</Name></GetArrayAsListRequest>"));
                 // One number where two are due, and a frequency the speaker cannot play.
                 Assert.StartsWith("fault", Ask(node, "/BrataRoBeep Beep <BeepState><FrequencyDuration>800</FrequencyDuration></BeepState>"));

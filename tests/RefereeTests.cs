@@ -97,6 +97,9 @@ namespace Tests
                 node.WaitFor(l => l.StartsWith("notification /WelraRa/2 StateDataUpdate") && l.Contains("<Player1Active>true</Player1Active>") && l.Contains("<Oponent1Active>false</Oponent1Active>"));
                 node.WaitFor(l => l.StartsWith("notification /WelraRa PlayersPositionsUpdate") && l.Contains("<Player1><X>11</X>") && l.Contains("<Oponent1><X>21</X>"));
                 node.WaitFor(l => l.StartsWith("notification /WelraRa/2 PlayersPositionsUpdate") && l.Contains("<Player1><X>21</X>") && l.Contains("<Oponent1><X>11</X>"));
+                // An update with a State but no Players still reaches each team's state.
+                node.Send("/LORRALORReferee GameDataUpdate <GameDataUpdateRequest><Data><State><BluePlayer2Active>true</BluePlayer2Active></State></Data></GameDataUpdateRequest>");
+                node.WaitFor(l => l.StartsWith("notification /WelraRa StateDataUpdate") && l.Contains("<Player2Active>true</Player2Active>"));
             }
         }
 

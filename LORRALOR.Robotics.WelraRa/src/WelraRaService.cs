@@ -230,9 +230,9 @@ namespace LORRALOR.Robotics.WelraRa
                     state.Player2Active = update.Body.Data.State.BluePlayer2Active;
                     state.Oponent1Active = update.Body.Data.State.YellowPlayer1Active;
                     state.Oponent2Active = update.Body.Data.State.YellowPlayer2Active;
-                    // Reads Players here, not State, so an update that carries State but no
-                    // Players fails at this line.
-                    if (update.Body.Data.Players.IsFirstHalf == true)
+                    // The half is read from Players; an update without Players counts as the
+                    // second half.
+                    if (update.Body.Data.Players != null && update.Body.Data.Players.IsFirstHalf == true)
                     {
                         state.ScoreInRightGoal = false;
                     }
@@ -247,7 +247,7 @@ namespace LORRALOR.Robotics.WelraRa
                     state.Player2Active = update.Body.Data.State.YellowPlayer2Active;
                     state.Oponent1Active = update.Body.Data.State.BluePlayer1Active;
                     state.Oponent2Active = update.Body.Data.State.BluePlayer2Active;
-                    if (update.Body.Data.Players.IsFirstHalf == true)
+                    if (update.Body.Data.Players != null && update.Body.Data.Players.IsFirstHalf == true)
                     {
                         state.ScoreInRightGoal = true;
                     }

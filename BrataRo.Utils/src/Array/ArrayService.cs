@@ -81,7 +81,7 @@ namespace BrataRo.Utils.Array
             create.Body.Value19 = update.Body.Value19;
             create.Body.Value20 = update.Body.Value20;
             
-            instance = CreateArrayInstance(create);
+            instance = CreateArrayInstance(create) ?? new string[0];
             String instance_type = instance.GetType().Name;
             instance.GetType().GetArrayRank();
             int tmp_index = instance_type.IndexOf('[');
@@ -104,55 +104,77 @@ namespace BrataRo.Utils.Array
                 case "Int32":
                     for (int i = 0; i < instance.Length; i++)
                     {
-                        out_int_list.Add((int)instance.GetValue(i));
+                        out_int_list.Add((int)instance.GetValue(IndicesAt(instance, i)));
                     }
                     break;
                 case "Int16":
                     for (int i = 0; i < instance.Length; i++)
                     {
-                        out_int_list.Add((short)instance.GetValue(i));
+                        out_int_list.Add((short)instance.GetValue(IndicesAt(instance, i)));
                     }
                     break;
                 case "Int64":
                     for (int i = 0; i < instance.Length; i++)
                     {
-                        out_long_list.Add((long)instance.GetValue(i));
+                        out_long_list.Add((long)instance.GetValue(IndicesAt(instance, i)));
                     }
                     break;
                 case "Byte":
                     for (int i = 0; i < instance.Length; i++)
                     {
-                        out_byte_list.Add((byte)instance.GetValue(i));
+                        out_byte_list.Add((byte)instance.GetValue(IndicesAt(instance, i)));
                     }
                     break;
                 case "Char":
                     for (int i = 0; i < instance.Length; i++)
                     {
-                        out_char_list.Add((char)instance.GetValue(i));
+                        out_char_list.Add((char)instance.GetValue(IndicesAt(instance, i)));
                     }
                     break;
                 case "Single":
                     for (int i = 0; i < instance.Length; i++)
                     {
-                        out_float_list.Add((float)instance.GetValue(i));
+                        out_float_list.Add((float)instance.GetValue(IndicesAt(instance, i)));
                     }
                     break;
                 case "Double":
                     for (int i = 0; i < instance.Length; i++)
                     {
-                        out_double_list.Add((double)instance.GetValue(i));
+                        out_double_list.Add((double)instance.GetValue(IndicesAt(instance, i)));
                     }
                     break;
                 case "String":
                     for (int i = 0; i < instance.Length; i++)
                     {
-                        out_string_list.Add((string)instance.GetValue(i));
+                        out_string_list.Add((string)instance.GetValue(IndicesAt(instance, i)));
                     }
                     break;
                 case "Boolean":
                     for (int i = 0; i < instance.Length; i++)
                     {
-                        out_bool_list.Add((bool)instance.GetValue(i));
+                        out_bool_list.Add((bool)instance.GetValue(IndicesAt(instance, i)));
+                    }
+                    break;
+                case "UInt16":
+                case "SByte":
+                    for (int i = 0; i < instance.Length; i++)
+                    {
+                        out_int_list.Add(Convert.ToInt32(instance.GetValue(IndicesAt(instance, i))));
+                    }
+                    break;
+                case "UInt32":
+                    for (int i = 0; i < instance.Length; i++)
+                    {
+                        out_long_list.Add(Convert.ToInt64(instance.GetValue(IndicesAt(instance, i))));
+                    }
+                    break;
+                case "UInt64":
+                case "Decimal":
+                case "DateTime":
+                case "Object":
+                    for (int i = 0; i < instance.Length; i++)
+                    {
+                        out_string_list.Add(Convert.ToString(instance.GetValue(IndicesAt(instance, i))));
                     }
                     break;
             }
@@ -345,9 +367,9 @@ namespace BrataRo.Utils.Array
                         }
                         for(int i=0;i<p_values.Count;i++)
                         {
-                            instance.SetValue(Int32.Parse(p_values[i]),i);
+                            instance.SetValue(Int32.Parse(p_values[i]), IndicesAt(instance, i));
                         }
-                        _arraysByName.Add(name, instance);
+                        _arraysByName[name] = instance;
                         break;
                     case "uint":
                         if (dim1 > 0 && dim2 == 0 && dim3 == 0)
@@ -364,9 +386,9 @@ namespace BrataRo.Utils.Array
                         }
                         for (int i = 0; i < p_values.Count; i++)
                         {
-                            instance.SetValue(UInt32.Parse(p_values[i]), i);
+                            instance.SetValue(UInt32.Parse(p_values[i]), IndicesAt(instance, i));
                         }
-                        _arraysByName.Add(name, instance);
+                        _arraysByName[name] = instance;
                         break;
                     case "short":
                         if (dim1 > 0 && dim2 == 0 && dim3 == 0)
@@ -383,9 +405,9 @@ namespace BrataRo.Utils.Array
                         }
                         for (int i = 0; i < p_values.Count; i++)
                         {
-                            instance.SetValue(Int16.Parse(p_values[i]), i);
+                            instance.SetValue(Int16.Parse(p_values[i]), IndicesAt(instance, i));
                         }
-                        _arraysByName.Add(name, instance);
+                        _arraysByName[name] = instance;
                         break;
                     case "ushort":
                         if (dim1 > 0 && dim2 == 0 && dim3 == 0)
@@ -402,9 +424,9 @@ namespace BrataRo.Utils.Array
                         }
                         for (int i = 0; i < p_values.Count; i++)
                         {
-                            instance.SetValue(UInt16.Parse(p_values[i]), i);
+                            instance.SetValue(UInt16.Parse(p_values[i]), IndicesAt(instance, i));
                         }
-                        _arraysByName.Add(name, instance);
+                        _arraysByName[name] = instance;
                         break;
                     case "long":
                         if (dim1 > 0 && dim2 == 0 && dim3 == 0)
@@ -421,9 +443,9 @@ namespace BrataRo.Utils.Array
                         }
                         for (int i = 0; i < p_values.Count; i++)
                         {
-                            instance.SetValue(Int64.Parse(p_values[i]), i);
+                            instance.SetValue(Int64.Parse(p_values[i]), IndicesAt(instance, i));
                         }
-                        _arraysByName.Add(name, instance);
+                        _arraysByName[name] = instance;
                         break;
                     case "ulong":
                         if (dim1 > 0 && dim2 == 0 && dim3 == 0)
@@ -440,9 +462,9 @@ namespace BrataRo.Utils.Array
                         }
                         for (int i = 0; i < p_values.Count; i++)
                         {
-                            instance.SetValue(UInt64.Parse(p_values[i]), i);
+                            instance.SetValue(UInt64.Parse(p_values[i]), IndicesAt(instance, i));
                         }
-                        _arraysByName.Add(name, instance);
+                        _arraysByName[name] = instance;
                         break;
                     case "byte":
                         if (dim1 > 0 && dim2 == 0 && dim3 == 0)
@@ -459,9 +481,9 @@ namespace BrataRo.Utils.Array
                         }
                         for (int i = 0; i < p_values.Count; i++)
                         {
-                            instance.SetValue(Byte.Parse(p_values[i]), i);
+                            instance.SetValue(Byte.Parse(p_values[i]), IndicesAt(instance, i));
                         }
-                        _arraysByName.Add(name, instance);
+                        _arraysByName[name] = instance;
                         break;
                     case "sbyte":
                         if (dim1 > 0 && dim2 == 0 && dim3 == 0)
@@ -478,9 +500,9 @@ namespace BrataRo.Utils.Array
                         }
                         for (int i = 0; i < p_values.Count; i++)
                         {
-                            instance.SetValue(SByte.Parse(p_values[i]), i);
+                            instance.SetValue(SByte.Parse(p_values[i]), IndicesAt(instance, i));
                         }
-                        _arraysByName.Add(name, instance);
+                        _arraysByName[name] = instance;
                         break;
                     case "char":
                         if (dim1 > 0 && dim2 == 0 && dim3 == 0)
@@ -497,9 +519,9 @@ namespace BrataRo.Utils.Array
                         }
                         for (int i = 0; i < p_values.Count; i++)
                         {
-                            instance.SetValue(Char.Parse(p_values[i]), i);
+                            instance.SetValue(Char.Parse(p_values[i]), IndicesAt(instance, i));
                         }
-                        _arraysByName.Add(name, instance);
+                        _arraysByName[name] = instance;
                         break;
                     case "float":
                         if (dim1 > 0 && dim2 == 0 && dim3 == 0)
@@ -516,9 +538,9 @@ namespace BrataRo.Utils.Array
                         }
                         for (int i = 0; i < p_values.Count; i++)
                         {
-                            instance.SetValue(Single.Parse(p_values[i]), i);
+                            instance.SetValue(Single.Parse(p_values[i]), IndicesAt(instance, i));
                         }
-                        _arraysByName.Add(name, instance);
+                        _arraysByName[name] = instance;
                         break;
                     case "double":
                         if (dim1 > 0 && dim2 == 0 && dim3 == 0)
@@ -535,9 +557,9 @@ namespace BrataRo.Utils.Array
                         }
                         for (int i = 0; i < p_values.Count; i++)
                         {
-                            instance.SetValue(Double.Parse(p_values[i]), i);
+                            instance.SetValue(Double.Parse(p_values[i]), IndicesAt(instance, i));
                         }
-                        _arraysByName.Add(name, instance);
+                        _arraysByName[name] = instance;
                         break;
                     case "decimal":
                         if (dim1 > 0 && dim2 == 0 && dim3 == 0)
@@ -554,9 +576,9 @@ namespace BrataRo.Utils.Array
                         }
                         for (int i = 0; i < p_values.Count; i++)
                         {
-                            instance.SetValue(Decimal.Parse(p_values[i]), i);
+                            instance.SetValue(Decimal.Parse(p_values[i]), IndicesAt(instance, i));
                         }
-                        _arraysByName.Add(name, instance);
+                        _arraysByName[name] = instance;
                         break;
                     case "DateTime":
                         if (dim1 > 0 && dim2 == 0 && dim3 == 0)
@@ -573,9 +595,9 @@ namespace BrataRo.Utils.Array
                         }
                         for (int i = 0; i < p_values.Count; i++)
                         {
-                            instance.SetValue(DateTime.Parse(p_values[i]), i);
+                            instance.SetValue(DateTime.Parse(p_values[i]), IndicesAt(instance, i));
                         }
-                        _arraysByName.Add(name, instance);
+                        _arraysByName[name] = instance;
                         break;
                     case "string":
                         if (dim1 > 0 && dim2 == 0 && dim3 == 0)
@@ -592,9 +614,9 @@ namespace BrataRo.Utils.Array
                         }
                         for (int i = 0; i < p_values.Count; i++)
                         {
-                            instance.SetValue(p_values[i], i);
+                            instance.SetValue(p_values[i], IndicesAt(instance, i));
                         }
-                        _arraysByName.Add(name, instance);
+                        _arraysByName[name] = instance;
                         break;
                     case "bool":
                         if (dim1 > 0 && dim2 == 0 && dim3 == 0)
@@ -611,9 +633,9 @@ namespace BrataRo.Utils.Array
                         }
                         for (int i = 0; i < p_values.Count; i++)
                         {
-                            instance.SetValue(Boolean.Parse(p_values[i]), i);
+                            instance.SetValue(Boolean.Parse(p_values[i]), IndicesAt(instance, i));
                         }
-                        _arraysByName.Add(name, instance);
+                        _arraysByName[name] = instance;
                         break;
                     case "object":
                         if (dim1 > 0 && dim2 == 0 && dim3 == 0)
@@ -630,14 +652,28 @@ namespace BrataRo.Utils.Array
                         }
                         for (int i = 0; i < p_values.Count; i++)
                         {
-                            instance.SetValue(p_values[i], i);
+                            instance.SetValue(p_values[i], IndicesAt(instance, i));
                         }
-                        _arraysByName.Add(name, instance);
+                        _arraysByName[name] = instance;
                         break;
                 }
             }
 
             return instance;
+        }
+
+        /// <summary>
+        /// Indices of the element at the given position, counted in the order foreach visits them.
+        /// </summary>
+        private static int[] IndicesAt(System.Array array, int position)
+        {
+            int[] indices = new int[array.Rank];
+            for (int d = array.Rank - 1; d >= 0; d--)
+            {
+                indices[d] = position % array.GetLength(d);
+                position /= array.GetLength(d);
+            }
+            return indices;
         }
 
         [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
@@ -1048,20 +1084,20 @@ namespace BrataRo.Utils.Array
                     
                     if (ndim == 1)
                     {
-                        response.Value = instance.GetValue(dim1).ToString();
+                        response.Value = Convert.ToString(instance.GetValue(dim1));
                     }
                     else if (ndim == 2)
                     {
                         if (dim2 >= 0)
                         {
-                            response.Value = instance.GetValue(dim1, dim2).ToString();
+                            response.Value = Convert.ToString(instance.GetValue(dim1, dim2));
                         }
                     }
                     else if (ndim == 3)
                     {
                         if (dim2 >= 0 && dim3 >= 0)
                         {
-                            response.Value = instance.GetValue(dim1, dim2, dim3).ToString();
+                            response.Value = Convert.ToString(instance.GetValue(dim1, dim2, dim3));
                         }
                     }
                 }
@@ -1116,55 +1152,77 @@ namespace BrataRo.Utils.Array
                     case "Int32":
                         for (int i = 0; i < instance.Length; i++)
                         {
-                            out_int_list.Add((int)instance.GetValue(i));
+                            out_int_list.Add((int)instance.GetValue(IndicesAt(instance, i)));
                         }
                         break;
                     case "Int16":
                         for (int i = 0; i < instance.Length; i++)
                         {
-                            out_int_list.Add((short)instance.GetValue(i));
+                            out_int_list.Add((short)instance.GetValue(IndicesAt(instance, i)));
                         }
                         break;
                     case "Int64":
                         for (int i = 0; i < instance.Length; i++)
                         {
-                            out_long_list.Add((long)instance.GetValue(i));
+                            out_long_list.Add((long)instance.GetValue(IndicesAt(instance, i)));
                         }
                         break;
                     case "Byte":
                         for (int i = 0; i < instance.Length; i++)
                         {
-                            out_byte_list.Add((byte)instance.GetValue(i));
+                            out_byte_list.Add((byte)instance.GetValue(IndicesAt(instance, i)));
                         }
                         break;
                     case "Char":
                         for (int i = 0; i < instance.Length; i++)
                         {
-                            out_char_list.Add((char)instance.GetValue(i));
+                            out_char_list.Add((char)instance.GetValue(IndicesAt(instance, i)));
                         }
                         break;
                     case "Single":
                         for (int i = 0; i < instance.Length; i++)
                         {
-                            out_float_list.Add((float)instance.GetValue(i));
+                            out_float_list.Add((float)instance.GetValue(IndicesAt(instance, i)));
                         }
                         break;
                     case "Double":
                         for (int i = 0; i < instance.Length; i++)
                         {
-                            out_double_list.Add((double)instance.GetValue(i));
+                            out_double_list.Add((double)instance.GetValue(IndicesAt(instance, i)));
                         }
                         break;
                     case "String":
                         for (int i = 0; i < instance.Length; i++)
                         {
-                            out_string_list.Add((string)instance.GetValue(i));
+                            out_string_list.Add((string)instance.GetValue(IndicesAt(instance, i)));
                         }
                         break;
                     case "Boolean":
                         for (int i = 0; i < instance.Length; i++)
                         {
-                            out_bool_list.Add((bool)instance.GetValue(i));
+                            out_bool_list.Add((bool)instance.GetValue(IndicesAt(instance, i)));
+                        }
+                        break;
+                    case "UInt16":
+                    case "SByte":
+                        for (int i = 0; i < instance.Length; i++)
+                        {
+                            out_int_list.Add(Convert.ToInt32(instance.GetValue(IndicesAt(instance, i))));
+                        }
+                        break;
+                    case "UInt32":
+                        for (int i = 0; i < instance.Length; i++)
+                        {
+                            out_long_list.Add(Convert.ToInt64(instance.GetValue(IndicesAt(instance, i))));
+                        }
+                        break;
+                    case "UInt64":
+                    case "Decimal":
+                    case "DateTime":
+                    case "Object":
+                        for (int i = 0; i < instance.Length; i++)
+                        {
+                            out_string_list.Add(Convert.ToString(instance.GetValue(IndicesAt(instance, i))));
                         }
                         break;
                 }

@@ -46,7 +46,7 @@ namespace BrataRo.Utils.ForLoopHelper
             yield break;
         }
         
-        [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
+        [ServiceHandler(ServiceHandlerBehavior.Exclusive)]
         public virtual IEnumerator<ITask> StartLoopHandler(StartLoop update)
         {
             _IsSequentialMode = true;
@@ -79,7 +79,7 @@ namespace BrataRo.Utils.ForLoopHelper
             yield break;
         }
 
-        [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
+        [ServiceHandler(ServiceHandlerBehavior.Exclusive)]
         public virtual IEnumerator<ITask> NextLoopHandler(Next update)
         {
             if (_IsSequentialMode && _currentIndex <= _endIndex)
@@ -104,7 +104,7 @@ namespace BrataRo.Utils.ForLoopHelper
             yield break;
         }
 
-        [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
+        [ServiceHandler(ServiceHandlerBehavior.Exclusive)]
         public virtual IEnumerator<ITask> StartConcurrentLoopHandler(StartConcurrentLoop replace)
         {
             _IsSequentialMode = false;
@@ -153,7 +153,7 @@ namespace BrataRo.Utils.ForLoopHelper
         }
 
 
-        [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
+        [ServiceHandler(ServiceHandlerBehavior.Exclusive)]
         public virtual IEnumerator<ITask> StartMultiLoopHandler(StartMultiLoop replace)
         {
             _IsSequentialMode = false;

@@ -263,17 +263,14 @@ namespace BrataRo.Utils.TreeItem
     }
 
 
-    /// <summary>
-    /// Takes a MoveChildRequest body, so callers build that type when sending this operation.
-    /// </summary>
-    public class MoveParent : Submit<MoveChildRequest, PortSet<ValueResponse, Fault>>
+    public class MoveParent : Submit<MoveParentRequest, PortSet<ValueResponse, Fault>>
     {
         public MoveParent()
             : base()
         {
         }
 
-        public MoveParent(MoveChildRequest body)
+        public MoveParent(MoveParentRequest body)
             : base(body)
         {
         }

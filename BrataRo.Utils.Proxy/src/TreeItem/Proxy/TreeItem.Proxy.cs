@@ -149,7 +149,8 @@ namespace BrataRo.Utils.TreeItem.Proxy
     
                 /// <summary>
                 /// The parent is written as a full nested node, including the parent's own parent
-                /// and children. It is not written as a reference.
+                /// and children, unless it was already written on this pass. It is not written as
+                /// a reference.
                 /// </summary>
                 private store::TreeItem _Parent;
         /// <summary>
@@ -270,6 +271,15 @@ namespace BrataRo.Utils.TreeItem.Proxy
         /// <param name="writer">BinaryWriter to write to</param>
         public virtual void Serialize(System.IO.BinaryWriter writer)
         {
+            Serialize(writer, new HashSet<store::TreeItem>());
+        }
+
+        /// <summary>
+        /// Write object bytes, writing a node already written on this pass as absent.
+        /// </summary>
+        private void Serialize(System.IO.BinaryWriter writer, HashSet<store::TreeItem> written)
+        {
+            written.Add(this);
             // Value block: one presence byte, then, if present, the string in BinaryWriter's
             // format. That format is a 7-bit encoded byte length followed by UTF-8 bytes. For
             // example, "abc" takes 1 + 1 + 3 = 5 bytes.
@@ -284,14 +294,14 @@ namespace BrataRo.Utils.TreeItem.Proxy
             }
             // Parent block: one presence byte, then the parent's full nested bytes. The length of
             // this block grows with the parent's whole subtree.
-            if (this._Parent == null)
+            if (this._Parent == null || written.Contains(this._Parent))
             {
                 writer.Write(global::System.Byte.MinValue);
             }
             else
             {
                 writer.Write((byte)1);
-                ((ds::IDssSerializable)this._Parent).Serialize(writer);
+                this._Parent.Serialize(writer, written);
             }
             // Childs block: one presence byte, then a 4-byte little-endian Int32 count, then for
             // each entry a presence byte and the child's bytes. For example, [A, null] is written
@@ -308,15 +318,16 @@ namespace BrataRo.Utils.TreeItem.Proxy
                 writer.Write(this._Childs.Count);
                 for (int i = 0; i < this._Childs.Count; i++)
                 {
-                    // A null entry costs only its zero flag byte, with no body after it.
-                    if (this._Childs[i] == null)
+                    // A null entry, or one already written, costs only its zero flag byte, with no
+                    // body after it.
+                    if (this._Childs[i] == null || written.Contains(this._Childs[i]))
                     {
                         writer.Write(global::System.Byte.MinValue);
                     }
                     else
                     {
                         writer.Write((byte)1);
-                        ((ds::IDssSerializable)this._Childs[i]).Serialize(writer);
+                        this._Childs[i].Serialize(writer, written);
                     }
                 }
             }
@@ -639,7 +650,7 @@ namespace BrataRo.Utils.TreeItem.Proxy
 
     #region MoveChildRequest
     /// <summary>
-    /// Request carrying a single Int32 index. The MoveParent operation also uses it as its body.
+    /// Request carrying a single Int32 index.
     /// </summary>
     [dss::DataContract(Namespace = "http://schemas.brataro.com/2008/12/brataro.utils.treeitem.html")]
     [xml::XmlRoot(Namespace = "http://schemas.brataro.com/2008/12/brataro.utils.treeitem.html", ElementName = "MoveChildRequest")]
@@ -1354,8 +1365,7 @@ namespace BrataRo.Utils.TreeItem.Proxy
 
     #region MoveParentRequest
     /// <summary>
-    /// Request type with no fields. It writes and reads zero bytes. The MoveParent operation below
-    /// carries MoveChildRequest as its body, not this type.
+    /// Request type with no fields, the body of MoveParent. It writes and reads zero bytes.
     /// </summary>
     [dss::DataContract(Namespace = "http://schemas.brataro.com/2008/12/brataro.utils.treeitem.html")]
     [xml::XmlRoot(Namespace = "http://schemas.brataro.com/2008/12/brataro.utils.treeitem.html", ElementName = "MoveParentRequest")]
@@ -1690,11 +1700,10 @@ namespace BrataRo.Utils.TreeItem.Proxy
         }
 
         /// <summary>
-        /// Uses MoveChildRequest as its body, so it sends a single Int32 index. It does not use
-        /// MoveParentRequest. It replies with ValueResponse or Fault.
+        /// Uses MoveParentRequest as its body. It replies with ValueResponse or Fault.
         /// </summary>
         [global::System.Xml.Serialization.XmlType(IncludeInSchema = false)]
-        public class MoveParent : dssp::Submit<MoveChildRequest, ccrcore::PortSet<ValueResponse, global::W3C.Soap.Fault>>
+        public class MoveParent : dssp::Submit<MoveParentRequest, ccrcore::PortSet<ValueResponse, global::W3C.Soap.Fault>>
         {
             /// <summary>
             /// MoveParent
@@ -1706,7 +1715,7 @@ namespace BrataRo.Utils.TreeItem.Proxy
             /// <summary>
             /// MoveParent
             /// </summary>
-            public MoveParent(MoveChildRequest body)
+            public MoveParent(MoveParentRequest body)
                 : base(body)
             {
             }
@@ -1714,7 +1723,7 @@ namespace BrataRo.Utils.TreeItem.Proxy
             /// <summary>
             /// MoveParent
             /// </summary>
-            public MoveParent(MoveChildRequest body, ccrcore::PortSet<ValueResponse, global::W3C.Soap.Fault> responsePort)
+            public MoveParent(MoveParentRequest body, ccrcore::PortSet<ValueResponse, global::W3C.Soap.Fault> responsePort)
                 : base(body, responsePort)
             {
             }

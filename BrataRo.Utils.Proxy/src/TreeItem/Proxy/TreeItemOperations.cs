@@ -463,39 +463,33 @@ namespace BrataRo.Utils.TreeItem.Proxy {
 			this.Post(req);
 			return (Choice)req.ResponsePort;
 		}
-		/// <summary>
-		/// MoveParent takes the same MoveChildRequest body type as MoveChild, so any change to
-		/// MoveChildRequest affects both operations.
-		/// </summary>
 		public virtual PortSet<ValueResponse, W3C.Soap.Fault> MoveParent()
 		{
-			MoveChildRequest body = new MoveChildRequest();
+			MoveParentRequest body = new MoveParentRequest();
 			MoveParent req = new MoveParent(body);
 			this.Post(req);
 			return req.ResponsePort;
 		}
 		public virtual Choice MoveParent(out MoveParent operation)
 		{
-			MoveChildRequest body = new MoveChildRequest();
+			MoveParentRequest body = new MoveParentRequest();
 			var req = new MoveParent(body);
 			operation = req;
 			this.Post(req);
 			return (Choice)req.ResponsePort;
 		}
-		public virtual PortSet<ValueResponse, W3C.Soap.Fault> MoveParent(MoveChildRequest body)
+		public virtual PortSet<ValueResponse, W3C.Soap.Fault> MoveParent(MoveParentRequest body)
 		{
-			// A null body for MoveParent becomes a default MoveChildRequest, the same default
-			// MoveChild uses.
 			if (body == null)
-			    body = new MoveChildRequest();
+			    body = new MoveParentRequest();
 			MoveParent req = new MoveParent(body);
 			this.Post(req);
 			return req.ResponsePort;
 		}
-		public virtual Choice MoveParent(MoveChildRequest body, out MoveParent operation)
+		public virtual Choice MoveParent(MoveParentRequest body, out MoveParent operation)
 		{
 			if (body == null)
-			    body = new MoveChildRequest();
+			    body = new MoveParentRequest();
 			var req = new MoveParent(body);
 			operation = req;
 			this.Post(req);
